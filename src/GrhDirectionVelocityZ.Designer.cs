@@ -1,0 +1,21 @@
+using System.ComponentModel;
+
+namespace IMUsimulator
+{
+	public partial class GrhDirectionVelocityZ : System.Windows.Forms.PictureBox
+	{
+		private System.ComponentModel.IContainer components;
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null) {
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent() {
+			components = new System.ComponentModel.Container();
+		}
+	}
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace IMUsimulator
+{
+    public partial class Scale : PictureBox
+    {
+        #region フィールド
+        private int _mXSacle;
+        private int _mStep;
+        #endregion
+        public int Step
+        {
+            get { return _mStep; }
+            set { _mStep = value; }
+        }
+        public int XSacle
+        {
+            get { return _mXSacle; }
+            // Stores one more than assigned, so setting 10 gives 11 intervals and five labels each
+            // side.
+            set { _mXSacle = value + 1; }
+        }
+
+        public Scale()
+        {
+            InitializeComponent();
+        }
+
+        protected override void OnPaint(PaintEventArgs pe)
+        {
+
+            int _width = this.Width;
+            int _height = this.Height;
+            float _scale = 0;
+            float _scaleInterval2 = 0;
+            float _yOffset = 0;
+            // The labels start one Step from the red zero and grow by Step on each row.
+            int _valueP = Step;
+            int _valueN = -Step;
+            Font _font = new Font("MS ゴシック", 7.5f);
+
+            //座標系移動
+            pe.Graphics.TranslateTransform((float)(_width / 2), (float)(_height / 2));
+            pe.Graphics.ScaleTransform(1, 1);
+            pe.Graphics.DrawString("0.000", _font, Brushes.Red, -2, -7);
+
+            // Integer division, so a height of 200 with XSacle 11 gives 18 pixels per step. XSacle
+            // must be set first, because zero throws.
+            _scaleInterval2 = (_height / XSacle);
+            for (int j = 0; j < XSacle / 2; j++)
+            {
+                _scale += _scaleInterval2;
+                String _pStr = _valueP.ToString("000.000");
+                // Only a control named SclAcceleration uses the growing offset.
+                if (this.Name == "SclAcceleration") 
+                {
+                    pe.Graphics.DrawString(_pStr, _font, Brushes.Black, -15, -_scale - 7.5f - _yOffset);
+                }
+                else
+                {
+                    pe.Graphics.DrawString(_pStr, _font, Brushes.Black, -15, -_scale - 9.5f);
+                }
+                String _nStr = _valueN.ToString("000.000");
+                if (this.Name == "SclAcceleration") 
+                {
+                    pe.Graphics.DrawString(_nStr, _font, Brushes.Black, -18, _scale - 5 + _yOffset);
+                }
+                else
+                {
+                    pe.Graphics.DrawString(_nStr, _font, Brushes.Black, -18, _scale - 4.4f);
+                }
+                // Moves each further acceleration label 0.8 pixels outward, so the fifth sits 3.2
+                // beyond its tick.
+                _yOffset += 0.8f;
+                _valueP += Step;
+                _valueN -= Step;
+            }
+            base.OnPaint(pe);
+        }
+
+    }
+}
