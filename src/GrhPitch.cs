@@ -127,4 +127,14 @@ namespace IMUsimulator
         }
 
     }
+    /// <summary>Acceleration on the X, Y and Z axes; holds its values as AxisAngleVelocity does.</summary>
+    public class Acceleration : AxisAngleVelocity
+    {
+        public Acceleration(double x, double y, double z) : base(x, y, z) { }
+    }
+    /// <summary>Direction velocity on the X, Y and Z axes; holds its values as AxisAngleVelocity does.</summary>
+    public class DirectionVelocity : AxisAngleVelocity
+    {
+        public DirectionVelocity(double x, double y, double z) : base(x, y, z) { }
+    }
 }

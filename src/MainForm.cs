@@ -5,7 +5,6 @@ using System.Threading;
 using Microsoft.Win32;
 
 using Infragistics.Win.UltraWinToolbars;
-using IMUSerial_CommLibrary;
 
 namespace IMUsimulator {
 	/// <summary>

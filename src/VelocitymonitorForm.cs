@@ -409,7 +409,7 @@ namespace IMUsimulator
 
         private void VelocitymonitorForm_Load(object sender, EventArgs e)
         {
-            if (IMUDef.ProtocolType == Protocol.BIN10)
+            if (IMUDef.ProtocolType == Protocol.BIN50)
             {
                 _MaxTime = 100;
             }
@@ -858,7 +858,7 @@ namespace IMUsimulator
                 bkTimerCount = IntervalCount;
 
                 // Every _MaxTime received packets, one velocity sample is appended and the
-                // counters restart. With BIN10 (_MaxTime 100) that is one sample per 100 packets,
+                // counters restart. With BIN50 (_MaxTime 100) that is one sample per 100 packets,
                 // and with BIN100 one per 200. For any other protocol _MaxTime stays 0, so every
                 // new packet adds a sample.
                 if (IntervalCount >= _MaxTime)
