@@ -251,6 +251,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 strip.Items.Add(separator);
             }
             ToolStripItem item = CreateItem(inMenu);
+            item.Name = Key;
             strip.Items.Add(item);
             EventHandler refresh = (s, e) => Refresh(item, separator, inMenu);
             SharedProps.Changed += refresh;

@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace IMUsimulator.Tests
+{
+    /// <summary>Drives the program's windows as a user would: menus by key, the message loop, modal boxes.</summary>
+    static class Ui
+    {
+        /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
+        public static bool Until(Func<bool> done, int ms = 5000)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (sw.ElapsedMilliseconds > ms)
+                {
+                    return false;
+                }
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+            return true;
+        }
+
+        public static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>Clicks the first menu or tool bar item of the form with this tool key.</summary>
+        public static void Click(Control form, string key)
+        {
+            ToolStripItem item = Items(form).First(i => i.Name == key);
+            Assert.True(item.Available && item.Enabled, key + " can't be clicked");
+            item.PerformClick();
+        }
+
+        public static IEnumerable<ToolStripItem> Items(Control c)
+        {
+            ToolStrip strip = c as ToolStrip;
+            if (strip != null)
+            {
+                foreach (ToolStripItem i in All(strip.Items))
+                {
+                    yield return i;
+                }
+            }
+            foreach (Control child in c.Controls)
+            {
+                foreach (ToolStripItem i in Items(child))
+                {
+                    yield return i;
+                }
+            }
+        }
+
+        static IEnumerable<ToolStripItem> All(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem i in items)
+            {
+                yield return i;
+                ToolStripDropDownItem d = i as ToolStripDropDownItem;
+                if (d != null)
+                {
+                    foreach (ToolStripItem j in All(d.DropDownItems))
+                    {
+                        yield return j;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs the action while answering every modal box (message boxes, dialogs) that it opens
+        /// with the answer; returns the captions of the boxes answered.
+        /// </summary>
+        public static List<string> Answering(DialogResult answer, Action action, Func<Form, bool> act = null)
+        {
+            List<string> seen = new List<string>();
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
+            t.Interval = 50;
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (f.Modal && f.Visible && !seen.Contains(f.Text + "#" + f.GetHashCode()))
+                    {
+                        seen.Add(f.Text + "#" + f.GetHashCode());
+                        if (act == null || act(f))
+                        {
+                            f.DialogResult = answer;
+                        }
+                    }
+                }
+            };
+            t.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                t.Dispose();
+            }
+            return seen.Select(x => x.Substring(0, x.LastIndexOf('#'))).ToList();
+        }
+
+        public static void Culture(string name)
+        {
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo(name);
+        }
+    }
+}
