@@ -12,6 +12,15 @@ namespace IMUsimulator.Properties {
             }
         }
 
+        // Mono's settings provider writes a value still at its default as empty, so every value
+        // is set again before saving and a string setting such as XFile keeps its default.
+        public override void Save() {
+            foreach (global::System.Configuration.SettingsProperty p in Properties) {
+                this[p.Name] = this[p.Name];
+            }
+            base.Save();
+        }
+
         [DebuggerNonUserCode()]
         [DefaultSettingValue("ja-JP")]
         [UserScopedSetting()]
