@@ -178,8 +178,12 @@ namespace SpreadsheetGear
         {
             get
             {
-                ExcelAddress a = new ExcelAddress(address);
-                return new Range(sheet, a.Start.Row, a.Start.Column, a.End.Row, a.End.Column);
+                // The range between two corners given in either order ("B4:T3" is B3:T4).
+                string[] ends = address.Split(':');
+                ExcelCellAddress a = new ExcelCellAddress(ends[0]);
+                ExcelCellAddress b = new ExcelCellAddress(ends[ends.Length - 1]);
+                return new Range(sheet, System.Math.Min(a.Row, b.Row), System.Math.Min(a.Column, b.Column),
+                    System.Math.Max(a.Row, b.Row), System.Math.Max(a.Column, b.Column));
             }
         }
 

@@ -59,7 +59,7 @@ namespace IMUsimulator.Tests
                 }
                 finally
                 {
-                    main.Close();
+                    Ui.Close(main);
                 }
             }
         }
@@ -85,7 +85,7 @@ namespace IMUsimulator.Tests
                 }
                 finally
                 {
-                    main.Close();
+                    Ui.Close(main);
                 }
             }
         }
@@ -111,7 +111,7 @@ namespace IMUsimulator.Tests
                 }
                 finally
                 {
-                    main.Close();
+                    Ui.Close(main);
                 }
             }
         }
@@ -131,7 +131,7 @@ namespace IMUsimulator.Tests
             }
             finally
             {
-                main.Close();
+                Ui.Close(main);
             }
         }
     }

@@ -27,7 +27,7 @@ namespace IMUsimulator.Tests
             }
             finally
             {
-                main.Close();
+                Ui.Close(main);
             }
         }
 
@@ -55,7 +55,7 @@ namespace IMUsimulator.Tests
             }
             finally
             {
-                main.Close();
+                Ui.Close(main);
             }
         }
     }

@@ -114,6 +114,40 @@ namespace IMUsimulator.Tests
             return seen.Select(x => x.Substring(0, x.LastIndexOf('#'))).ToList();
         }
 
+        /// <summary>Answers a file dialog with this path; any other box is left to the answer.</summary>
+        public static Func<Form, bool> FileName(string path)
+        {
+            return f =>
+            {
+                ComboBox name = Controls(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (name == null)
+                {
+                    return true;
+                }
+                name.Text = path;
+                Controls(f).OfType<Button>().First(b => new[] { "Open", "Save" }.Contains(b.Text.Replace("&", ""))).PerformClick();
+                return false;
+            };
+        }
+
+        public static IEnumerable<Control> Controls(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (Control d in Controls(child))
+                {
+                    yield return d;
+                }
+            }
+        }
+
+        /// <summary>Closes the main window, answering Yes to a monitor's question.</summary>
+        public static void Close(Form main)
+        {
+            Answering(DialogResult.Yes, main.Close);
+        }
+
         public static void Culture(string name)
         {
             Thread.CurrentThread.CurrentUICulture = new CultureInfo(name);
