@@ -444,6 +444,9 @@ namespace IMUsimulator {
 					ex3d.MainLoop();
 					Application.DoEvents();
 				}
+			} else {
+				// The monitor that failed to open is closed, so it stops listening to Run and Stop.
+				Monitor3DForm.Close();
 			}
 			// This runs both after the render loop ends and when initialisation fails, so the
 			// drawing object is released either way.
