@@ -1682,8 +1682,8 @@ namespace IMUsimulator
             panel1.Height = this.ClientSize.Height - SystemInformation.HorizontalScrollBarHeight; //スクロールバーの高さを除く
             panelChart.Height = panel2.Height - SystemInformation.HorizontalScrollBarHeight; //スクロールバー分を除く
 
-            //スケールの最大値を表す
-            panelChart.Width = (int)Math.Pow(2, 15);
+            //スケールの最大値を表す (the widest a control can be drawn, 2^15 - 1)
+            panelChart.Width = (int)Math.Pow(2, 15) - 1;
 
             //子ウィンドウは　＝　行高さ×割合とするため panel2が比べ対象
             int width = (int)(panel2.Height * (panelChart.RowStyles[0].Height / 100));

@@ -66,5 +66,31 @@ namespace IMUsimulator.Tests
                 Ui.Close(main);
             }
         }
+
+        [Fact]
+        public void LongTimeModeWidensTheChartsAndTheScaleComboSetsTheirPoints()
+        {
+            MainForm main = DriverTests.Start();
+            try
+            {
+                Ui.Click(main, "Graph");
+                RealGraphFrom graph = (RealGraphFrom)main.MdiChildren.Single();
+                ScaleControl scale = Ui.Field<ScaleControl>(graph, "scalecon");
+                LineChart chart = Ui.Field<LineChart>(graph, "lc_Acceleration");
+                scale.cmbXscale.SelectedIndex = 3;
+                // "4" seconds at BIN50: 4 × 5 × 10 points.
+                Assert.Equal(200f, chart.XSacle);
+
+                Ui.Controls(scale).OfType<CheckBox>().Single().Checked = true;
+                Ui.Until(() => false, 500);
+                Assert.False(main.IsDisposed);
+                Assert.Equal(32767, Ui.Field<TableLayoutPanel>(graph, "panelChart").Width);
+                Assert.NotEqual(200f, chart.XSacle);
+            }
+            finally
+            {
+                Ui.Close(main);
+            }
+        }
     }
 }
