@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,11 +8,6 @@ namespace IMUsimulator.Tests
 {
     public class MainFormTests
     {
-        static void Press(Control c, Keys key)
-        {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(key) });
-        }
-
         [Fact]
         public void ComConfigSavesTheFormatAndTheMainWindowAppliesIt()
         {
@@ -55,11 +49,11 @@ namespace IMUsimulator.Tests
             {
                 TextBox box = Ui.Field<TextBox>(dlg, "txtUnitAccel");
                 box.Text = "abc";
-                var seen = Ui.Answering(DialogResult.OK, () => Press(box, Keys.Return));
+                var seen = Ui.Answering(DialogResult.OK, () => Ui.Press(box, Keys.Return));
                 Assert.Equal(new[] { "入力が不正です。" }, seen);
                 Assert.Equal(100, Properties.Settings.Default.AccelerationUnit);
                 box.Text = "250";
-                Press(box, Keys.Return);
+                Ui.Press(box, Keys.Return);
                 Assert.Equal(250, Properties.Settings.Default.AccelerationUnit);
             }
             finally

@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -33,8 +32,7 @@ namespace IMUsimulator.Tests
                         else if (view.Azimuth == 90.0)
                         {
                             user.Stop();
-                            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                                .Invoke(view, new object[] { new KeyEventArgs(Keys.Escape) });
+                            Ui.Press(view, Keys.Escape);
                         }
                     };
                     user.Start();

@@ -148,6 +148,12 @@ namespace IMUsimulator.Tests
             Answering(DialogResult.Yes, main.Close);
         }
 
+        /// <summary>A key pressed on the control, as its KeyDown handlers see it.</summary>
+        public static void Press(Control c, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(key) });
+        }
+
         public static void Culture(string name)
         {
             Thread.CurrentThread.CurrentUICulture = new CultureInfo(name);
