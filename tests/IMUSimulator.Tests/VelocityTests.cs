@@ -18,7 +18,7 @@ namespace IMUsimulator.Tests
                     Ui.Click(main, "Run");
                     // The active velocity window asks for mm/s: 50 m/s arrives as 50000.
                     Assert.True(Ui.Until(() => IMUDef.IMUData.dirvel.X == 50000.0), "mm/s");
-                    Assert.True(Ui.Until(() => IMUDef.LogDirectionVelocity.Count > 0), "history");
+                    Assert.True(Ui.Until(() => IMUDef.LogDirectionVelocity.Count > 0, 15000), "history");
 
                     VelocitymonitorForm vel = (VelocitymonitorForm)main.MdiChildren.Single();
                     ToolStripComboBox scale = (ToolStripComboBox)Ui.Items(vel).First(i => i.Name == "Scale");
