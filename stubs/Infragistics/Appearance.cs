@@ -1,7 +1,6 @@
 // Replacement for the third-party appearance objects, value lists and shared enums that src/
 // uses: plain holders whose back colour and gradient are painted by the controls that use them.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -133,26 +132,6 @@ namespace Infragistics.Win
         }
     }
 
-    public class ValueListItemsCollection : IEnumerable<ValueListItem>
-    {
-        private readonly List<ValueListItem> items = new List<ValueListItem>();
-
-        public void AddRange(ValueListItem[] values)
-        {
-            items.AddRange(values);
-        }
-
-        public IEnumerator<ValueListItem> GetEnumerator()
-        {
-            return items.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return items.GetEnumerator();
-        }
-    }
-
     public class ValueList
     {
         public ValueList(int contextID)
@@ -160,6 +139,6 @@ namespace Infragistics.Win
         }
 
         public ValueListDisplayStyle DisplayStyle { get; set; }
-        public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
+        public List<ValueListItem> ValueListItems { get; } = new List<ValueListItem>();
     }
 }

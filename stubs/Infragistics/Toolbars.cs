@@ -519,26 +519,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolsCollection NonInheritedTools { get; } = new ToolsCollection();
     }
 
-    public class ToolbarsCollection : IEnumerable<UltraToolbar>
-    {
-        private readonly List<UltraToolbar> toolbars = new List<UltraToolbar>();
-
-        public void AddRange(UltraToolbar[] values)
-        {
-            toolbars.AddRange(values);
-        }
-
-        public IEnumerator<UltraToolbar> GetEnumerator()
-        {
-            return toolbars.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return toolbars.GetEnumerator();
-        }
-    }
-
     // The strips are docked into the container directly, so the dock areas stay hidden.
     public class UltraToolbarsDockArea : Control
     {
@@ -584,7 +564,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool ShowQuickCustomizeButton { get; set; }
         public bool ShowToolTips { get; set; }
         public ToolbarStyle Style { get; set; }
-        public ToolbarsCollection Toolbars { get; } = new ToolbarsCollection();
+        public List<UltraToolbar> Toolbars { get; } = new List<UltraToolbar>();
         public ToolsCollection Tools { get; } = new ToolsCollection();
 
         internal void OnToolClick(ToolBase tool)
