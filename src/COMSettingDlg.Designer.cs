@@ -26,6 +26,15 @@ namespace IMUsimulator
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing)
+            {
+                DefFont.Dispose();
+                EditFont.Dispose();
+                bmpAngleVel.Dispose();
+                bmpAccel.Dispose();
+                bmpAngle.Dispose();
+                bmpDirPos.Dispose();
+            }
         }
 
         #region Windows フォーム デザイナで生成されたコード

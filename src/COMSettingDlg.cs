@@ -41,7 +41,8 @@ namespace IMUsimulator
             arry[1] = new CultureInfo("en-US");
             cmbLang.Items.AddRange(arry);
 
-            // Any other saved language leaves nothing selected.
+            // Any other saved language selects ja-JP, the default setting, so Save always has a
+            // language to store.
             if (Settings.Default.SelectLanguage == "ja-JP")
             {
                 cmbLang.SelectedIndex = 0;
@@ -49,6 +50,10 @@ namespace IMUsimulator
             else if (Settings.Default.SelectLanguage == "en-US")
             {
                 cmbLang.SelectedIndex = 1;
+            }
+            else
+            {
+                cmbLang.SelectedIndex = 0;
             }
 
 			string[] ports = SerialPort.GetPortNames();
@@ -272,7 +277,7 @@ namespace IMUsimulator
             // Empty or non-integer text fails here, and _val stays 0.
             if (!int.TryParse(_mtxt.Text, out _val))
             {
-                MessageBox.Show("入力エラー", "入力が不正です。", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("入力が不正です。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 _mtxt.SelectAll();
                 _ret = false;
             }

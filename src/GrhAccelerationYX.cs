@@ -82,23 +82,25 @@ namespace IMUsimulator
             // height.
             pe.Graphics.DrawRectangle(Pens.Pink, -9.80665f * Max_xMin / 2, -9.80665f * Max_yMin / 2, Max_xMin * 9.80665f, Max_yMin * 9.80665f);
 
-			// Each paint flips the sign of both stored coordinates, so successive paints without a
-			// new value alternate the marker between mirrored positions. Zero is left unchanged.
-			if(Math.Sign(_mXpoint) == 1) {
-                _mXpoint = -_mXpoint;
-            } else if(Math.Sign(_mXpoint) == -1) {
-                _mXpoint = Math.Abs(_mXpoint);
+			// The marker is drawn with the signs of both coordinates flipped; the stored values
+			// stay as set, so a repaint without a new value draws the same point.
+			float Xpt = _mXpoint;
+			float Ypt = _mYpoint;
+			if(Math.Sign(Xpt) == 1) {
+                Xpt = -Xpt;
+            } else if(Math.Sign(Xpt) == -1) {
+                Xpt = Math.Abs(Xpt);
             }
-            if(Math.Sign(_mYpoint) == 1) {
-                _mYpoint = -_mYpoint;
-            } else if(Math.Sign(_mYpoint) == -1) {
-                _mYpoint = Math.Abs(_mYpoint);
+            if(Math.Sign(Ypt) == 1) {
+                Ypt = -Ypt;
+            } else if(Math.Sign(Ypt) == -1) {
+                Ypt = Math.Abs(Ypt);
             }
 
 			// The trail is drawn only while the buffer has room; the paint that finds it full
 			// draws no trail and resets the count.
 			if(Ptcnt < PtTrack.Length) {
-                PtTrack[Ptcnt] = new PointF(XPoint, YPoint);
+                PtTrack[Ptcnt] = new PointF(Xpt, Ypt);
                 PointF[] X = new PointF[Ptcnt + 1];
                 for(int i = 0, loopTo2 = Ptcnt; i <= loopTo2; i++)
                     X[i] = PtTrack[i];
@@ -115,7 +117,7 @@ namespace IMUsimulator
             }
 
             // The -6.2 and -6 offsets centre the marker bitmap on the point.
-            pe.Graphics.DrawImage(bAccPoint, XPoint + -6.2f, YPoint + -6);
+            pe.Graphics.DrawImage(bAccPoint, Xpt + -6.2f, Ypt + -6);
             base.OnPaint(pe);
         }
     }

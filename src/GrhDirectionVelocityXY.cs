@@ -54,6 +54,8 @@ namespace IMUsimulator
 		public GrhDirectionVelocityXY() 
 		{
             InitializeComponent();
+            // Sets the pens and the marker bitmap for the enabled default before the first paint.
+            ControlEnabled = _mEnabled;
 		}
 
 
@@ -86,8 +88,7 @@ namespace IMUsimulator
 
 
         /// <summary>
-        /// XY_pen, Center_pen and bDirPoint are null until this is set, so it must be assigned
-        /// before the first paint.
+        /// Sets XY_pen, Center_pen and bDirPoint; the constructor sets them for the default.
         /// </summary>
         public bool ControlEnabled
         {
@@ -98,6 +99,10 @@ namespace IMUsimulator
             set
             {
                 _mEnabled = value;
+                if (bDirPoint != null)
+                {
+                    bDirPoint.Dispose();
+                }
                 if (_mEnabled)
                 {
                     bDirPoint = new Bitmap(Resources.Dir_Point);
@@ -154,28 +159,32 @@ namespace IMUsimulator
 			pe.Graphics.DrawLine(Center_pen, 0, -Vsize/2, 0, Vsize/2);
 
 			//Point位置データ判定
-			if (Math.Sign(_mXpoint) == 1)
+			// The point is drawn mirrored; the stored values stay as set, so a repaint draws
+			// the same point.
+			float Xpt = _mXpoint;
+			float Ypt = _mYpoint;
+			if (Math.Sign(Xpt) == 1)
 			{
-				_mXpoint = -_mXpoint;
+				Xpt = -Xpt;
 			}
-			else if (Math.Sign(_mXpoint) == -1)
+			else if (Math.Sign(Xpt) == -1)
 			{
-				_mXpoint = Math.Abs(_mXpoint);
+				Xpt = Math.Abs(Xpt);
 			}
 
-			if (Math.Sign(_mYpoint) == 1)
+			if (Math.Sign(Ypt) == 1)
 			{
-				_mYpoint = -_mYpoint;
+				Ypt = -Ypt;
 			}
-			else if (Math.Sign(_mYpoint) == -1)
+			else if (Math.Sign(Ypt) == -1)
 			{
-				_mYpoint = Math.Abs(_mYpoint);
+				Ypt = Math.Abs(Ypt);
 			}
 
 			////Pointの動作状態を配列に保存
 			if (Ptcnt < PtTrack.Length)
 			{
-				PtTrack[Ptcnt] = new PointF(XPoint, YPoint);
+				PtTrack[Ptcnt] = new PointF(Xpt, Ypt);
 				PointF[] PtInfo = new PointF[Ptcnt + 1];
 				for (int i = 0; i < Ptcnt + 1; i++)
 				{
@@ -195,7 +204,7 @@ namespace IMUsimulator
 				Ptcnt = 0;
 			}
 
-            pe.Graphics.DrawImage(bDirPoint, XPoint - 6.2F, YPoint - 6.0F); 
+            pe.Graphics.DrawImage(bDirPoint, Xpt - 6.2F, Ypt - 6.0F); 
 			base.OnPaint(pe);
 
 		}

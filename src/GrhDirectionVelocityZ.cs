@@ -19,9 +19,12 @@ public partial class GrhDirectionVelocityZ : System.Windows.Forms.PictureBox
             set
             {
                 _mEnabled = value;
-                // The bitmap and pens are set only here; the paint code needs ControlEnabled to
-                // have been set at least once, because the field defaults to true without running
-                // this setter.
+                // The bitmap and pens are set only here; the constructor sets them for the
+                // default.
+                if (_bmp != null)
+                {
+                    _bmp.Dispose();
+                }
                 if (_mEnabled)
                 {
                     _bmp = new System.Drawing.Bitmap(Properties.Resources.ZBar_DirVel);
@@ -42,7 +45,7 @@ public partial class GrhDirectionVelocityZ : System.Windows.Forms.PictureBox
         public GrhDirectionVelocityZ()
         {
             InitializeComponent();
-            
+            ControlEnabled = _mEnabled;
         }
 
         float _mZpoint;

@@ -42,6 +42,8 @@ namespace IMUsimulator
             y = this.Height;
 
             Font f = new Font("MS UI Gothic", 8);
+            Pen ring = new Pen(Color.Orange, 5);
+            Pen needle = new Pen(Color.OrangeRed, 3);
 
             // Move the origin to the control's center so the ring and needle are drawn around it
             // regardless of size.
@@ -58,9 +60,12 @@ namespace IMUsimulator
 
             // Inset by 10 pixels so the 5-pixel pen stays inside the client area; a 200x200
             // control gives a 190x190 ring.
-            pe.Graphics.DrawEllipse(new Pen(Color.Orange, 5), ((float)-x + 10) / 2, ((float)-y + 10) / 2, x - 10, y - 10);
+            pe.Graphics.DrawEllipse(ring, ((float)-x + 10) / 2, ((float)-y + 10) / 2, x - 10, y - 10);
             // The end point is computed in the transformed space, starting from the center.
-            pe.Graphics.DrawLine(new Pen(Color.OrangeRed, 3), center, IMUDef.Calc_EndPoint(Angle));
+            pe.Graphics.DrawLine(needle, center, IMUDef.Calc_EndPoint(Angle));
+            f.Dispose();
+            ring.Dispose();
+            needle.Dispose();
 
             base.OnPaint(pe);
         }

@@ -120,6 +120,10 @@ namespace IMUsimulator
             {
                 components.Dispose();
             }
+            if (disposing && (_velPen != null))
+            {
+                _velPen.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -265,8 +265,8 @@ namespace IMUsimulator
             _cul[1] = new System.Globalization.CultureInfo("en-US");
             cmbLang.Items.AddRange(_cul);
 
-            // Only Japanese and US English are offered; when the current culture is neither, no
-            // item is preselected.
+            // Only Japanese and US English are offered; when the current culture is neither,
+            // ja-JP, the default setting, is preselected, so OK always has a language to set.
             if (global::System.Threading.Thread.CurrentThread.CurrentCulture.Name == "ja-JP")
             {
                 cmbLang.SelectedIndex = 0;
@@ -274,6 +274,10 @@ namespace IMUsimulator
             else if (global::System.Threading.Thread.CurrentThread.CurrentCulture.Name == "en-US")
             {
                 cmbLang.SelectedIndex = 1;
+            }
+            else
+            {
+                cmbLang.SelectedIndex = 0;
             }
         }
 
@@ -446,6 +450,8 @@ namespace IMUsimulator
             DrawChartAcceleration(pe.Graphics);
             DrawChartAngleVelocity(pe.Graphics);
             DrawChartPostureCorner(pe.Graphics);
+            font.Dispose();
+            sPen.Dispose();
             base.OnPaint(pe);
         }
 
@@ -534,6 +540,9 @@ namespace IMUsimulator
                 // edge.
                 curx = curx + offset_X;
             }
+            mraydotBoldPen.Dispose();
+            mgreendotBoldPen.Dispose();
+            mbluedotBoldPen.Dispose();
         }
 
         private void DrawChartAngleVelocity(Graphics g)
@@ -613,6 +622,9 @@ namespace IMUsimulator
                 curpx = cury;
                 curx = curx + offset_X;
             }
+            mraydotBoldPen.Dispose();
+            mgreendotBoldPen.Dispose();
+            mbluedotBoldPen.Dispose();
         }
 
         private void DrawChartPostureCorner(Graphics g)
@@ -690,6 +702,9 @@ namespace IMUsimulator
                 curpx = cury;
                 curx = curx + offset_X;
             }
+            mraydotBoldPen.Dispose();
+            mgreendotBoldPen.Dispose();
+            mbluedotBoldPen.Dispose();
         }
     }
 
@@ -836,11 +851,15 @@ namespace IMUsimulator
 
         private void Monitor3DForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Output is stopped and the thread aborted only while the monitor is running;
-            // otherwise the thread is unstarted or paused.
+            // Output is stopped only while the monitor is running. The thread is aborted in any
+            // case, since a stopped monitor leaves it paused; it is missing only when the form
+            // closes before Load, after a failed model load.
             if (IMUDef.Is3DMonitor)
             {
                 CloseSerialProc();
+            }
+            if (Monitor3DThread != null)
+            {
                 Monitor3DThread.Abort();
             }
             main.runbtnClick -= new MainForm.RunButton_Click(_main_runbtnClick);

@@ -80,10 +80,11 @@ namespace IMUsimulator
             System.Drawing.Point pMax = new System.Drawing.Point(0, 0);
             System.Drawing.Point pMin = new System.Drawing.Point(0, 0);
             // Placement keys on the max text only, and the min text is one character longer for
-            // its sign.
+            // its sign. Four or more characters take the outermost places, as three do.
             switch (lblMax.Text.Length)
             {
                 case 3:
+                default:
                     pMax = new System.Drawing.Point(162, 0);
                     pMin = new System.Drawing.Point(3, 0);
                     break;

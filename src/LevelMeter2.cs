@@ -154,6 +154,12 @@ public class LevelMeter2:PictureBox
                 if (components != null) {
                     components.Dispose();
                 }
+                bmp_back.Dispose();
+                bmp_grayback.Dispose();
+                bmp_p.Dispose();
+                bmp_m.Dispose();
+                bmp_w.Dispose();
+                myfont.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -195,6 +201,8 @@ public class LevelMeter2:PictureBox
             int height = this.Height;
 
 	        System.Drawing.Font       strfnt     = new Font("MS UI Gothic", 8);
+            Pen ring = new Pen(Color.Orange, 5);
+            Pen needle = new Pen(Color.OrangeRed, 3);
 
             pe.Graphics.TranslateTransform(width / 2,  height / 2);
             // Flipping Y makes positive y point up, so the end point is read in a y-up frame
@@ -204,8 +212,11 @@ public class LevelMeter2:PictureBox
             pe.Graphics.DrawString("●", strfnt,System.Drawing.Brushes.OrangeRed, -6.5f, -6);
             // The circle is inset by half the 5 px pen on each side so the stroke stays inside the
             // control.
-            pe.Graphics.DrawEllipse(new Pen(Color.Orange,5),(-width + 10f)/2f, (-height+10f)/2f,width-10f,height-10f);
-            pe.Graphics.DrawLine(new Pen(Color.OrangeRed,3), center, IMUDef.Calc_EndPoint(this.Angle));
+            pe.Graphics.DrawEllipse(ring,(-width + 10f)/2f, (-height+10f)/2f,width-10f,height-10f);
+            pe.Graphics.DrawLine(needle, center, IMUDef.Calc_EndPoint(this.Angle));
+            strfnt.Dispose();
+            ring.Dispose();
+            needle.Dispose();
             base.OnPaint(pe);
         }
         #region "自動生成"
@@ -346,6 +357,9 @@ public class LevelMeter2:PictureBox
                 if (components != null) {
                     components.Dispose();
                 }
+                bHeadingIndicator_Background.Dispose();
+                bHeadingWeel.Dispose();
+                bHeadingIndicator_Aircraft.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -424,14 +438,19 @@ public class LevelMeter2:PictureBox
             int height = this.Height;
 
             System.Drawing.Font strfnt = new Font("MS UI Gothic", 8);
+            Pen ring = new Pen(Color.Orange, 5);
+            Pen needle = new Pen(Color.OrangeRed, 3);
 
             pe.Graphics.TranslateTransform(width / 2, height / 2);
             pe.Graphics.ScaleTransform(+1.0f, -1.0f);
      
             pe.Graphics.DrawString("●", strfnt, System.Drawing.Brushes.OrangeRed, -6.5f, -6);
             // The inset keeps the 5 px ring stroke inside the control bounds.
-            pe.Graphics.DrawEllipse(new Pen(Color.Orange, 5), (-width +10f)/2f, (-height +10f)/2f,width-10f,height-10f);
-            pe.Graphics.DrawLine(new Pen(Color.OrangeRed,3), center, IMUDef.Calc_EndPoint(this.Angle));
+            pe.Graphics.DrawEllipse(ring, (-width +10f)/2f, (-height +10f)/2f,width-10f,height-10f);
+            pe.Graphics.DrawLine(needle, center, IMUDef.Calc_EndPoint(this.Angle));
+            strfnt.Dispose();
+            ring.Dispose();
+            needle.Dispose();
             base.OnPaint(pe);
         }
         #region "自動生成"

@@ -373,17 +373,23 @@ namespace IMUsimulator {
 				//WaitCursorにする
 				this.Cursor = Cursors.WaitCursor;
 
-				SpreadsheetGear.Windows.Forms.WorkbookView view1 = new SpreadsheetGear.Windows.Forms.WorkbookView();
-				// LOGファイルの修正及び再保存はしないようにする
-				SpreadsheetGear.IWorkbook workbook1 = SpreadsheetGear.Factory.GetWorkbook(openFileDialog.FileName);
-				view1.ActiveWorkbook = workbook1;
-				SpreadsheetGear.IWorkbookSet workbookSet1 = view1.ActiveWorkbookSet;
-				SpreadsheetGear.Windows.Forms.WorkbookDesigner designer1 = new SpreadsheetGear.Windows.Forms.WorkbookDesigner(workbookSet1);
-				// The workbook set is locked only while the designer window is shown and is
-				// released right afterwards.
-				view1.GetLock();
-				designer1.Show(view1);
-				view1.ReleaseLock();
+				// A file that can't be read as a workbook is reported, and the cursor is restored.
+				try {
+					SpreadsheetGear.Windows.Forms.WorkbookView view1 = new SpreadsheetGear.Windows.Forms.WorkbookView();
+					// LOGファイルの修正及び再保存はしないようにする
+					SpreadsheetGear.IWorkbook workbook1 = SpreadsheetGear.Factory.GetWorkbook(openFileDialog.FileName);
+					view1.ActiveWorkbook = workbook1;
+					SpreadsheetGear.IWorkbookSet workbookSet1 = view1.ActiveWorkbookSet;
+					SpreadsheetGear.Windows.Forms.WorkbookDesigner designer1 = new SpreadsheetGear.Windows.Forms.WorkbookDesigner(workbookSet1);
+					// The workbook set is locked only while the designer window is shown and is
+					// released right afterwards.
+					view1.GetLock();
+					designer1.Show(view1);
+					view1.ReleaseLock();
+				}
+				catch(Exception ex) {
+					MessageBox.Show(ex.Message, Properties.Resources.EXCEL_FILE_OPEN_Title, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
 				//カーソルを元に戻す
 				this.Cursor = Cursors.Default;
 			}
@@ -596,9 +602,9 @@ namespace IMUsimulator {
 			// ヘルプファイル(IMUSimulator.pdf)を実行する
 
 			try {
-				// The PDF is looked up in the current working directory, which is not necessarily
-				// the executable's folder. A missing file or viewer ends in the message below.
-				String path = Environment.CurrentDirectory;
+				// The PDF is looked up in the executable's folder. A missing file or viewer ends in
+				// the message below.
+				String path = Application.StartupPath;
 				path += @"\IMUSimulator.pdf";
 				System.Diagnostics.Process.Start(path);
 			}

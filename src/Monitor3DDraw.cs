@@ -138,9 +138,14 @@ namespace IMUsimulator
 		/// </summary>
 		private void DisposeResource()
 		{
-			// The device is disposed last because the vertex buffer and font were created on it.
+			// The device is disposed last because the vertex buffer, font and textures were
+			// created on it.
 			if (_xyzLineVertexBuffer != null)
 				_xyzLineVertexBuffer.Dispose();
+			if (_textures != null)
+				foreach (Texture texture in _textures)
+					if (texture != null)
+						texture.Dispose();
 
 			if (_font != null)
 				_font.Dispose();

@@ -597,10 +597,10 @@ namespace IMUsimulator
             if (IMUDef.Is2DMonitor)
             {
                 CloseSerialProc();
-                // Checked before the call, because CloseSerialProc clears Is2DMonitor. The thread
-                // is aborted only when this monitor was running.
-                Monitor2DThread.Abort();
             }
+            // A monitor stopped earlier leaves the thread parked on the event, so the thread is
+            // aborted whether or not this monitor was running.
+            Monitor2DThread.Abort();
 
             // Unhooks the handlers added in the constructor, so later clicks on the main form's
             // buttons no longer reach this closed form.
@@ -674,11 +674,11 @@ namespace IMUsimulator
         {
             // モニタ表示中
             if (IMUDef.Is2DMonitor){
+                // monitor 2D pause
+                Monitor2Devent.Reset();
+
                 // 他のモニタがOpenしていなかったら、送信停止
                 if ((IMUDef.IsGraph == false) && (IMUDef.Is3DMonitor == false) && (IMUDef.IsVelocity == false)) {
-                    // monitor 2D pause
-                    Monitor2Devent.Reset();
-
                     // 送信停止
                     if (MainForm.sc.DataOutputStop() == false)
                     {

@@ -672,14 +672,12 @@ namespace IMUsimulator
         //</summary>
         private void RealGraphFrom_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing while monitoring asks first. Yes stops output and aborts the draw thread,
-            // and No cancels the close.
+            // Closing while monitoring asks first. Yes stops output, and No cancels the close.
             if (IMUDef.IsGraph)
             {
                 if (DialogResult.Yes == MessageBox.Show(Resources.Chart_MonStopMSG01_M, Resources.Chart_MonStopMSG01_H, MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                 {
                     menuStop_Click();
-                    ChartThread.Abort();
                 }
                 else
                 {
@@ -687,6 +685,8 @@ namespace IMUsimulator
                     return;
                 }
             }
+            // The draw thread is aborted also when it was paused by an earlier Stop.
+            ChartThread.Abort();
             // main outlives this form, so its handlers must be removed here, or a closed form
             // would keep receiving clicks and data.
             main.runbtnClick -= _main_runbtnClick;
@@ -1289,15 +1289,23 @@ namespace IMUsimulator
                         }
                         iLogCnt++;
                     }
+                    // Cancel also ends the sheet loop.
+                    if (bStop)
+                    {
+                        break;
+                    }
                     // Sheets are named LOG001, LOG002 and so on, in log order.
                     sheet.Name = "LOG" + (i + 1).ToString("000");
                     //ウィンドウ設定
                     sheet.WindowInfo.SplitRows = 3; //分割線固定
                     sheet.WindowInfo.FreezePanes = true; //ウィンドウ固定
 
-                    // Add sheets for more log data
-                    sheets.Add();
-                    sheet = sheets[sheets.Count - 1];
+                    // Add sheets for more log data, none after the last
+                    if (i < ExcelSheetCount - 1)
+                    {
+                        sheets.Add();
+                        sheet = sheets[sheets.Count - 1];
+                    }
                 }
                 if (!bStop)
                 {

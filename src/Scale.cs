@@ -7,7 +7,7 @@ namespace IMUsimulator
     public partial class Scale : PictureBox
     {
         #region フィールド
-        private int _mXSacle;
+        private int _mXSacle = 1;
         private int _mStep;
         #endregion
         public int Step
@@ -46,8 +46,8 @@ namespace IMUsimulator
             pe.Graphics.ScaleTransform(1, 1);
             pe.Graphics.DrawString("0.000", _font, Brushes.Red, -2, -7);
 
-            // Integer division, so a height of 200 with XSacle 11 gives 18 pixels per step. XSacle
-            // must be set first, because zero throws.
+            // Integer division, so a height of 200 with XSacle 11 gives 18 pixels per step. Until
+            // XSacle is set, it stores 1 (as if 0 were set), and only the zero label is drawn.
             _scaleInterval2 = (_height / XSacle);
             for (int j = 0; j < XSacle / 2; j++)
             {
@@ -77,6 +77,7 @@ namespace IMUsimulator
                 _valueP += Step;
                 _valueN -= Step;
             }
+            _font.Dispose();
             base.OnPaint(pe);
         }
 

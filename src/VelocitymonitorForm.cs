@@ -102,6 +102,13 @@ namespace IMUsimulator
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing)
+            {
+                bmp_RoolActionBar.Dispose();
+                bmp_RoolActionBar_Back.Dispose();
+                bmp_PitchActionBar.Dispose();
+                bmp_PitchActionBar_Back.Dispose();
+            }
         }
 
         private void InitializeComponent()
@@ -459,10 +466,10 @@ namespace IMUsimulator
             if (IMUDef.IsVelocity)
             {
                 CloseSerialProc();
-                // CloseSerialProc has already reset the event. Abort then ends the thread, whose
-                // catch absorbs the abort.
-                VelocityThread.Abort();
             }
+            // CloseSerialProc has reset the event, now or when the monitor was stopped. Abort then
+            // ends the parked thread, whose catch absorbs the abort.
+            VelocityThread.Abort();
 
             // These must match the subscriptions in the constructor. Otherwise MainForm keeps
             // calling into this closed form.
@@ -841,7 +848,7 @@ namespace IMUsimulator
             }
 
             e.Graphics.ResetTransform();
-            e.Graphics.TranslateTransform(bmp_RoolActionBar_Back.Width / 2, bmp_RoolActionBar_Back.Height / 2);
+            e.Graphics.TranslateTransform(bmp_PitchActionBar_Back.Width / 2, bmp_PitchActionBar_Back.Height / 2);
             e.Graphics.DrawImage(bmp_PitchActionBar_Back, new System.Drawing.Rectangle(-bmp_PitchActionBar_Back.Width / 2, -bmp_PitchActionBar_Back.Height / 2, bmp_PitchActionBar_Back.Width, bmp_PitchActionBar_Back.Height));
         }
 

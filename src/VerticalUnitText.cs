@@ -65,6 +65,7 @@ namespace IMUsimulator
             Font font = new Font("メイリオ", 11.25f, FontStyle.Bold);
             // A null or empty Title draws no text.
             pe.Graphics.DrawString(this.Title, font, Brushes.White, 0f, 0f);
+            font.Dispose();
             base.OnPaint(pe);
         }
 

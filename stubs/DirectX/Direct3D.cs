@@ -269,6 +269,9 @@ namespace Microsoft.DirectX.Direct3D
 
     public class Texture
     {
+        public void Dispose()
+        {
+        }
     }
 
     public static class TextureLoader

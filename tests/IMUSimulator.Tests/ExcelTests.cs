@@ -71,5 +71,25 @@ namespace IMUsimulator.Tests
                 File.Delete(xlsx);
             }
         }
+
+        [Fact]
+        public void LogOpenReportsAFileThatIsNoWorkbook()
+        {
+            string bad = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid() + ".xlsx");
+            File.WriteAllText(bad, "no workbook");
+            MainForm main = DriverTests.Start();
+            try
+            {
+                var seen = Ui.Answering(DialogResult.OK, () => Ui.Click(main, "LOG_OPEN"), Ui.FileName(bad));
+                // The open dialog, then the error box under the same title.
+                Assert.Equal(new[] { Properties.Resources.EXCEL_FILE_OPEN_Title, Properties.Resources.EXCEL_FILE_OPEN_Title }, seen);
+                Assert.Equal(Cursors.Default, main.Cursor);
+            }
+            finally
+            {
+                Ui.Close(main);
+                File.Delete(bad);
+            }
+        }
     }
 }

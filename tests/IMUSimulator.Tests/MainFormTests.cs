@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -50,7 +52,7 @@ namespace IMUsimulator.Tests
                 TextBox box = Ui.Field<TextBox>(dlg, "txtUnitAccel");
                 box.Text = "abc";
                 var seen = Ui.Answering(DialogResult.OK, () => Ui.Press(box, Keys.Return));
-                Assert.Equal(new[] { "入力が不正です。" }, seen);
+                Assert.Equal(new[] { "入力エラー" }, seen);
                 Assert.Equal(100, Properties.Settings.Default.AccelerationUnit);
                 box.Text = "250";
                 Ui.Press(box, Keys.Return);
@@ -151,6 +153,33 @@ namespace IMUsimulator.Tests
             Assert.True(Properties.Settings.Default.InitLanguage);
             Properties.Settings.Default.SelectLanguage = "ja-JP";
             Ui.Culture("ja-JP");
+        }
+
+        [Fact]
+        public void AnUnlistedLanguageIsSavedAsJapanese()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            Properties.Settings.Default.SelectLanguage = "fr-FR";
+            try
+            {
+                SelectLanguage sl = new SelectLanguage();
+                sl.Show();
+                Ui.Field<Button>(sl, "btnOK").PerformClick();
+                Assert.Equal("ja-JP", Properties.Settings.Default.SelectLanguage);
+
+                Properties.Settings.Default.SelectLanguage = "fr-FR";
+                COMSettingDlg dlg = new COMSettingDlg();
+                dlg.Show();
+                Ui.Answering(DialogResult.Yes, () => Ui.Field<Button>(dlg, "btnSave").PerformClick());
+                Assert.Equal("ja-JP", Properties.Settings.Default.SelectLanguage);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                Properties.Settings.Default.SelectLanguage = "ja-JP";
+                Ui.Culture("ja-JP");
+            }
         }
     }
 }

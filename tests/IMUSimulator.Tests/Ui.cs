@@ -154,6 +154,16 @@ namespace IMUsimulator.Tests
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(key) });
         }
 
+        /// <summary>Paints the control once, as a repaint does.</summary>
+        public static void Paint(Control c)
+        {
+            using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(c.Width, c.Height))
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(b))
+            {
+                typeof(Control).GetMethod("OnPaint", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new PaintEventArgs(g, c.ClientRectangle) });
+            }
+        }
+
         public static void Culture(string name)
         {
             Thread.CurrentThread.CurrentUICulture = new CultureInfo(name);
