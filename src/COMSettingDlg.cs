@@ -36,10 +36,10 @@ namespace IMUsimulator
             openFileDialog.Title = Resources.EXCEL_FILE_OPEN_Title;
             // Index 0 is ja-JP and index 1 is en-US. The selections below depend on this order.
             // CultureInfo.ToString returns the culture name, which is what btnSave_Click stores.
-            CultureInfo[] arry = new CultureInfo[2];
-            arry[0] = new CultureInfo("ja-JP");
-            arry[1] = new CultureInfo("en-US");
-            cmbLang.Items.AddRange(arry);
+            CultureInfo[] cultures = new CultureInfo[2];
+            cultures[0] = new CultureInfo("ja-JP");
+            cultures[1] = new CultureInfo("en-US");
+            cmbLang.Items.AddRange(cultures);
 
             // Any other saved language selects ja-JP, the default setting, so Save always has a
             // language to store.

@@ -99,10 +99,10 @@ namespace IMUsimulator
         public const string CulureUS = "en-US";
 
         //! 計器描画用半径
-        private const double ClockDraw_Margin = 64.0;
+        private const double ClockDraw_Radius = 64.0;
 
         /// <summary>
-        /// Returns the offset of a needle tip on a circle of radius ClockDraw_Margin (64) for an
+        /// Returns the offset of a needle tip on a circle of radius ClockDraw_Radius (64) for an
         /// angle in degrees. Since sin(-a) = -sin(a), X equals 64·sin(angle) and Y equals
         /// 64·cos(angle).
         /// </summary>
@@ -113,8 +113,8 @@ namespace IMUsimulator
             // Worked example at angle 90: X = (int)(-64 * sin(-90°)) = 64 and Y = (int)(64 *
             // cos(90°)) = 0, so the end point lies 64 pixels along +X. At angle 0 it is (0, 64).
             // Both casts truncate toward zero, so values such as 45.25 become 45.
-            int X = (int)(-ClockDraw_Margin * Math.Sin(deg2rad * (-angle)));
-            int Y = (int)(ClockDraw_Margin * Math.Cos(deg2rad * (angle)));
+            int X = (int)(-ClockDraw_Radius * Math.Sin(deg2rad * (-angle)));
+            int Y = (int)(ClockDraw_Radius * Math.Cos(deg2rad * (angle)));
 
             return new Point(X, Y);
         }

@@ -41,7 +41,7 @@ namespace IMUsimulator{
         public static extern bool IMU_COMM_API_IsOpen();
 
         [DllImport("IMUSerialCommunicationAPI.dll")]
-        public static extern void IMU_COMM_API_SetIMUConfiguration(ref IMUDef.IMUConfig _imudata);
+        public static extern void IMU_COMM_API_SetIMUConfiguration(ref IMUDef.IMUConfig _config);
 
         /// <summary>
         /// IMUの設定情報の取得
@@ -204,15 +204,15 @@ namespace IMUsimulator{
             string strBuf = "";
 
             // Both buffers are 128 bytes, matching the upper bound checked below.
-            byte[] byteName = new byte[128];
+            byte[] versionBytes = new byte[128];
             IntPtr ptr = Marshal.AllocCoTaskMem(128);
-            int err = IMU_COMM_API_SoftwareVersion(ptr);
+            int length = IMU_COMM_API_SoftwareVersion(ptr);
             // The driver's return value is used as a byte count. Only 1 to 127 bytes are copied,
             // so zero, a negative code, or 128 and above all give an empty string. For example, 6
             // copies six ASCII bytes.
-            if (0 < err && err < 128) {
-                Marshal.Copy(ptr, byteName, 0, err);
-                strBuf = System.Text.Encoding.ASCII.GetString(byteName, 0, err);
+            if (0 < length && length < 128) {
+                Marshal.Copy(ptr, versionBytes, 0, length);
+                strBuf = System.Text.Encoding.ASCII.GetString(versionBytes, 0, length);
             }
             // The unmanaged buffer is freed whether or not anything was copied.
             Marshal.FreeCoTaskMem(ptr);

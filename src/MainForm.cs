@@ -158,7 +158,7 @@ namespace IMUsimulator {
 			// InitializeComponent() 呼び出しの後に初期化処理を追加
 			//
 
-			((ButtonTool)menuMain.Tools["DataSave"]).SharedProps.Visible = false;
+			menuMain.Tools["DataSave"].SharedProps.Visible = false;
 
 			// ウィンドウハンドルの取得
 			IMUDef.wHnd = Handle;
@@ -178,7 +178,7 @@ namespace IMUsimulator {
 			openFileDialog.InitialDirectory = Environment.GetFolderPath	(Environment.SpecialFolder.DesktopDirectory);
 			openFileDialog.Title = Properties.Resources.EXCEL_FILE_OPEN_Title;
 			// データ記録ボタンを非表示に変更
-			((ButtonTool)menuMain.Tools["DataSave"]).SharedProps.Visible = false;
+			menuMain.Tools["DataSave"].SharedProps.Visible = false;
 			// 角速度単位は、rad/s_LSB32768に固定する。
 			Properties.Settings.Default.VelocityLSB = false;
 
@@ -377,10 +377,8 @@ namespace IMUsimulator {
 				try {
 					SpreadsheetGear.Windows.Forms.WorkbookView view1 = new SpreadsheetGear.Windows.Forms.WorkbookView();
 					// LOGファイルの修正及び再保存はしないようにする
-					SpreadsheetGear.IWorkbook workbook1 = SpreadsheetGear.Factory.GetWorkbook(openFileDialog.FileName);
-					view1.ActiveWorkbook = workbook1;
-					SpreadsheetGear.IWorkbookSet workbookSet1 = view1.ActiveWorkbookSet;
-					SpreadsheetGear.Windows.Forms.WorkbookDesigner designer1 = new SpreadsheetGear.Windows.Forms.WorkbookDesigner(workbookSet1);
+					view1.ActiveWorkbook = SpreadsheetGear.Factory.GetWorkbook(openFileDialog.FileName);
+					SpreadsheetGear.Windows.Forms.WorkbookDesigner designer1 = new SpreadsheetGear.Windows.Forms.WorkbookDesigner(view1.ActiveWorkbookSet);
 					// The workbook set is locked only while the designer window is shown and is
 					// released right afterwards.
 					view1.GetLock();
@@ -479,13 +477,13 @@ namespace IMUsimulator {
 		/// </summary>
 		private void menuComConfig_Click() {
 			COMSettingDlg comconfig = new COMSettingDlg();
-			Protocol proconf;
-			String oldpropconf;
+			Protocol oldProtocol;
+			String oldComPort;
 
 			// Save变更前Protocol確認
-			proconf = IMUDef.ProtocolType;
+			oldProtocol = IMUDef.ProtocolType;
 			// Port
-			oldpropconf = Properties.Settings.Default.COMPort;
+			oldComPort = Properties.Settings.Default.COMPort;
 
 			// The dialog's settings are read only when it returns Yes, and every later check
 			// compares them with the values saved above.
@@ -500,7 +498,7 @@ namespace IMUsimulator {
 				// The port is closed and reopened only if its name changed. Output is stopped
 				// first, but only when some monitor is running, and there is a 2000 ms pause
 				// between close and open.
-				if(oldpropconf != Properties.Settings.Default.COMPort) {
+				if(oldComPort != Properties.Settings.Default.COMPort) {
 					// データを停止する
 					if(IMUDef.Is2DMonitor || IMUDef.Is3DMonitor || IMUDef.IsGraph || IMUDef.IsVelocity) {
 						sc.DataOutputStop();
@@ -519,7 +517,7 @@ namespace IMUsimulator {
 					this.Cursor = Cursors.Default;
 				}
 				//Protocol変更チェック
-				if(proconf != IMUDef.ProtocolType) {
+				if(oldProtocol != IMUDef.ProtocolType) {
 					// Protocol変更イベント
 					Onprotocolchanged(EventArgs.Empty);
 					// データを一時停止する
@@ -576,14 +574,14 @@ namespace IMUsimulator {
 		/// </summary>
 		private void Config_Click() {
 			// 修正前言語取得 
-			string test = Properties.Settings.Default.SelectLanguage;
+			string oldLanguage = Properties.Settings.Default.SelectLanguage;
 			// ProductType may change in the dialog, so the velocity monitor's enabled state is
 			// refreshed afterwards.
 			menuComConfig_Click();
 			VelocityMonitorEnabled();
 
 			// 言語が変更した場合はメッセージを表示
-			if(test != Properties.Settings.Default.SelectLanguage) {
+			if(oldLanguage != Properties.Settings.Default.SelectLanguage) {
 				// The application restarts only when the user answers Yes. Otherwise the new
 				// language applies at the next start.
 				if(DialogResult.Yes == MessageBox.Show(Properties.Resources.Main_MSG01_M, Properties.Resources.Main_MSG01_H,
@@ -710,9 +708,9 @@ namespace IMUsimulator {
 		/// </summary>
 		private void ToolBarStartStopVisible(Boolean _bdisp) {
 			// StartボタンVisible
-			((ButtonTool)menuMain.Tools["Run"]).SharedProps.Visible = _bdisp;
+			menuMain.Tools["Run"].SharedProps.Visible = _bdisp;
 			// StopボタンVisible
-			((ButtonTool)menuMain.Tools["Stop"]).SharedProps.Visible = _bdisp;
+			menuMain.Tools["Stop"].SharedProps.Visible = _bdisp;
 		}
 
 		/// <summary>
@@ -723,21 +721,21 @@ namespace IMUsimulator {
 			if(_bdisp) {
 				// 位置リセット(リセットST)Visible
 				if(IMUDef.ProtocolType == Protocol.RAW200) {
-					((ButtonTool)menuMain.Tools["p_Reset"]).SharedProps.Visible = false;
+					menuMain.Tools["p_Reset"].SharedProps.Visible = false;
 				} else {
-					((ButtonTool)menuMain.Tools["p_Reset"]).SharedProps.Visible = true;
+					menuMain.Tools["p_Reset"].SharedProps.Visible = true;
 				}
 				// 方位リセット(リセットGD)Visible
-				((ButtonTool)menuMain.Tools["a_Reset"]).SharedProps.Visible = true;
+				menuMain.Tools["a_Reset"].SharedProps.Visible = true;
 				// オフセットキャンセル（リセット決まり）Visible
-				((ButtonTool)menuMain.Tools["OffsetCancel"]).SharedProps.Visible = true;
+				menuMain.Tools["OffsetCancel"].SharedProps.Visible = true;
 			} else {
 				// 方位リセット(リセットGD)非Visible
-				((ButtonTool)menuMain.Tools["a_Reset"]).SharedProps.Visible = false;
+				menuMain.Tools["a_Reset"].SharedProps.Visible = false;
 				// 位置リセット(リセットST)非Visible
-				((ButtonTool)menuMain.Tools["p_Reset"]).SharedProps.Visible = false;
+				menuMain.Tools["p_Reset"].SharedProps.Visible = false;
 				// オフセットキャンセル（リセット決まり）非Visible
-				((ButtonTool)menuMain.Tools["OffsetCancel"]).SharedProps.Visible = false;
+				menuMain.Tools["OffsetCancel"].SharedProps.Visible = false;
 			}
 		}
 
@@ -836,10 +834,10 @@ namespace IMUsimulator {
 		private void VelocityMonitorEnabled() {
 			// A ProductType of exactly 2 disables the velocity monitor, and any other value
 			// enables it.
-			if(Properties.Settings.Default.ProductType != 2) {
-				((ButtonTool)menuMain.Tools["VelocityMonitor"]).SharedProps.Enabled = true;
+			if(Properties.Settings.Default.ProductType != (int)Protocol.RAW200) {
+				menuMain.Tools["VelocityMonitor"].SharedProps.Enabled = true;
 			} else {
-				((ButtonTool)menuMain.Tools["VelocityMonitor"]).SharedProps.Enabled = false;
+				menuMain.Tools["VelocityMonitor"].SharedProps.Enabled = false;
 			}
 			return;
 		}
