@@ -752,9 +752,9 @@ namespace IMUsimulator
         //メニュー関数
         //</summary>
         //表示メニュー（チェックボックス）
-        private void menuView_CheckedChanged(ToolClickEventArgs sender)
+        private void menuView_CheckedChanged(ToolClickEventArgs e)
         {
-            StateButtonTool sent = (StateButtonTool)sender.Tool;
+            StateButtonTool sent = (StateButtonTool)e.Tool;
 
             bool isAcc = false, isAnV = false, isAnG = false;
             int c = 0;
@@ -882,7 +882,7 @@ namespace IMUsimulator
             float step = 0; //1点あたりの幅
             float posx = 0f; //X座標
             double judge_x = 0; //判定範囲
-            step = (float)lc.Width / lc.XSacle;
+            step = lc.Width / lc.XSacle;
             judge_x = step / LogStepTime;
             
             // Tooltips only appear while monitoring is stopped. bk_point keeps the same tip from
@@ -1041,7 +1041,7 @@ namespace IMUsimulator
             sfd.Filter = Resources.Chart_FileFilter;
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                bool f = true;
+                bool hasLogData = true;
                 if (IMUDef.ProtocolType != Protocol.RAW200)
                 {
                     // Export needs every list it writes to be non-empty. RAW200 checks four lists
@@ -1049,7 +1049,7 @@ namespace IMUsimulator
                     if (IMUDef.LogAcceleration.Count == 0 || IMUDef.LogAxisAngleVel.Count == 0 || IMUDef.LogAngle.Count == 0 ||
                         IMUDef.LogDirectionVelocity.Count == 0 || IMUDef.LogDirectionPosition.Count == 0 || IMUDef.LogComm.Count == 0)
                     {
-                        f = false;
+                        hasLogData = false;
                     }
                 }
                 else
@@ -1057,10 +1057,10 @@ namespace IMUsimulator
                     // Raw200 Has no "DirectionVelocity" And "DirectionPosition".
                     if (IMUDef.LogAcceleration.Count == 0 || IMUDef.LogAxisAngleVel.Count == 0 || IMUDef.LogAngle.Count == 0 || IMUDef.LogComm.Count == 0)
                     {
-                        f = false;
+                        hasLogData = false;
                     }
                 }
-                if (!f)
+                if (!hasLogData)
                 {
                     //There is no log data.
                     MessageBox.Show(Resources.Chart_MonStopMSG02_M, Resources.Chart_MonStopMSG02_H, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -1145,7 +1145,7 @@ namespace IMUsimulator
         {
             WorkbookView wbview = new WorkbookView();
             ProgressMsgForm pf = new ProgressMsgForm();
-            bool f = true;
+            bool hasLogData = true;
             bool bStop = false;
 
             if (IMUDef.ProtocolType != Protocol.RAW200)
@@ -1153,7 +1153,7 @@ namespace IMUsimulator
                 if (IMUDef.LogAcceleration.Count == 0 || IMUDef.LogAxisAngleVel.Count == 0 || IMUDef.LogAngle.Count == 0 ||
                     IMUDef.LogDirectionVelocity.Count == 0 || IMUDef.LogDirectionPosition.Count == 0 || IMUDef.LogComm.Count == 0)
                 {
-                    f = false;
+                    hasLogData = false;
                 }
             }
             else
@@ -1161,10 +1161,10 @@ namespace IMUsimulator
                 // Raw200 Has no "DirectionVelocity" And "DirectionPosition".
                 if (IMUDef.LogAcceleration.Count == 0 || IMUDef.LogAxisAngleVel.Count == 0 || IMUDef.LogAngle.Count == 0 || IMUDef.LogComm.Count == 0)
                 {
-                    f = false;
+                    hasLogData = false;
                 }
             }
-            if (!f)
+            if (!hasLogData)
             {
                 //There is no log data.
                 MessageBox.Show(Resources.Chart_MonStopMSG02_M, Resources.Chart_MonStopMSG02_H, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -1176,9 +1176,7 @@ namespace IMUsimulator
                 //SpreadSheetGearの変数宣言
                 IWorksheet sheet;
                 sheet = wbview.ActiveWorksheet;
-                IWorkbookSet set;
-                set = wbview.ActiveWorkbookSet;
-                WorkbookDesigner wd = new WorkbookDesigner(set);
+                WorkbookDesigner wd = new WorkbookDesigner(wbview.ActiveWorkbookSet);
                 // Every write below runs under the workbook-set lock. The finally block always
                 // releases it, even on error or cancel.
                 wbview.GetLock();
@@ -1433,8 +1431,7 @@ namespace IMUsimulator
             }
             // Last data row on the sheet is record count + 3. For example, 40000 records end at
             // row 40003.
-            int bf = _dataSet + 3;
-            endcell += bf.ToString();
+            endcell += (_dataSet + 3).ToString();
             rangeAdress = "B4:" + endcell;
             range = sheet.Cells[rangeAdress];
             range.HorizontalAlignment = HAlign.Center;
@@ -1694,11 +1691,11 @@ namespace IMUsimulator
             panelChart.Width = (int)Math.Pow(2, 15) - 1;
 
             //子ウィンドウは　＝　行高さ×割合とするため panel2が比べ対象
-            int width = (int)(panel2.Height * (panelChart.RowStyles[0].Height / 100));
+            int chartHeight = (int)(panel2.Height * (panelChart.RowStyles[0].Height / 100));
 
-            lc_Acceleration.Size = new Size(int.MaxValue, width);
-            lc_AngleVeloctiy.Size = new Size(int.MaxValue, width);
-            lc_Angle.Size = new Size(int.MaxValue, width);
+            lc_Acceleration.Size = new Size(int.MaxValue, chartHeight);
+            lc_AngleVeloctiy.Size = new Size(int.MaxValue, chartHeight);
+            lc_Angle.Size = new Size(int.MaxValue, chartHeight);
 
             //24時間
             XScaleChanged(LongLogCount);
@@ -1910,9 +1907,8 @@ namespace IMUsimulator
             string[] week = { Resources.Sunday, Resources.Monday, Resources.Tuesdaｙ, Resources.Wednesday, Resources.Thursday, Resources.Friday, Resources.Saturday };
             // Year, month and day are not zero-padded, and the weekday name follows the day
             // directly. Time is HH:mm:ss.fff.
-            string systimebuf = _systime.Year.ToString() + "/" + _systime.Month.ToString() + "/" + _systime.Day.ToString() + week[(int)_systime.DayOfWeek] + " " +
+            return _systime.Year.ToString() + "/" + _systime.Month.ToString() + "/" + _systime.Day.ToString() + week[_systime.DayOfWeek] + " " +
                     _systime.Hour.ToString("00") + ":" + _systime.Minute.ToString("00") + ":" + _systime.Second.ToString("00") + "." + _systime.Milliseconds.ToString("000");
-            return systimebuf;
         }
     }
 }

@@ -215,7 +215,7 @@ namespace IMUsimulator {
         /// ファイル記録時間変更時の処理
         /// </summary>
         /// <param name="e">真のとき記録無制限</param>
-        protected virtual void OLogLongTimechanged(bool e) {
+        protected virtual void OnLogLongTimechanged(bool e) {
             if(LogLongTimechanged != null)
                 LogLongTimechanged(this, e);
         }
@@ -257,7 +257,7 @@ namespace IMUsimulator {
             this.lblLogTimeS.Enabled = !this.chkLongLog.Checked;
             this.numLogTime.Enabled = !this.chkLongLog.Checked;
 
-            this.OLogLongTimechanged(this.chkLongLog.Checked);
+            this.OnLogLongTimechanged(this.chkLongLog.Checked);
         }
 
         private void numLogTime_ValueChanged(object sender, EventArgs e) {
