@@ -115,7 +115,7 @@ namespace IMUsimulator
             }
             // Roll 0 means CW and any other value means CCW. btnSave_Click writes back only 0 or
             // 1.
-            if (Settings.Default.Roll == 0)
+            if (Settings.Default.Roll == IMUDef.CW)
             {
                 rdoCW.Checked = true;
             }
@@ -165,11 +165,11 @@ namespace IMUsimulator
 
                 if (rdoCW.Checked)
                 {
-                    Settings.Default.Roll = 0;
+                    Settings.Default.Roll = IMUDef.CW;
                 }
                 else
                 {
-                    Settings.Default.Roll = 1;
+                    Settings.Default.Roll = IMUDef.CCW;
                 }
                 Settings.Default.VelocityLSB = rdomm_sec.Checked;
                 Settings.Default.Bluetooth = chkUnitType.Checked;

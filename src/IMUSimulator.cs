@@ -260,10 +260,10 @@ namespace IMUsimulator
 
         private void SelectLanguage_Load(object sender, EventArgs e)
         {
-            System.Globalization.CultureInfo[] _cul = new System.Globalization.CultureInfo[2];
-            _cul[0] = new System.Globalization.CultureInfo("ja-JP");
-            _cul[1] = new System.Globalization.CultureInfo("en-US");
-            cmbLang.Items.AddRange(_cul);
+            System.Globalization.CultureInfo[] cultures = new System.Globalization.CultureInfo[2];
+            cultures[0] = new System.Globalization.CultureInfo("ja-JP");
+            cultures[1] = new System.Globalization.CultureInfo("en-US");
+            cmbLang.Items.AddRange(cultures);
 
             // Only Japanese and US English are offered; when the current culture is neither,
             // ja-JP, the default setting, is preselected, so OK always has a language to set.
@@ -283,11 +283,10 @@ namespace IMUsimulator
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            System.Globalization.CultureInfo ci = (System.Globalization.CultureInfo)cmbLang.SelectedItem;
             // Only the UI culture of the current thread changes, so number and date formatting
             // keep the old culture. The stored text is the culture name, since
             // CultureInfo.ToString returns its Name.
-            global::System.Threading.Thread.CurrentThread.CurrentUICulture = ci;
+            global::System.Threading.Thread.CurrentThread.CurrentUICulture = (System.Globalization.CultureInfo)cmbLang.SelectedItem;
             Settings.Default.SelectLanguage = cmbLang.SelectedItem.ToString();
             // Marks that a language has been chosen; the choice is saved before the form closes.
             Settings.Default.InitLanguage = true;
@@ -422,7 +421,7 @@ namespace IMUsimulator
             pe.Graphics.ScaleTransform(1.0f, 1.0f);
             // The origin moves to mid-height so values are drawn above and below a zero line in
             // the middle of the control.
-            pe.Graphics.TranslateTransform(0.0f, (int)(cy / 2));
+            pe.Graphics.TranslateTransform(0.0f, cy / 2);
 
             // Pixel width per sample: a 500 px wide chart with XSacle 100 gets 5 px per step.
             offset_X = cx / XSacle;
@@ -461,18 +460,18 @@ namespace IMUsimulator
             float cury = 0;
 
             float curx = 0;
-            float curyhmax = 0;
-            float curyhmin = 0;
+            float value1 = 0;
+            float value2 = 0;
 
-            float curzx = 0;
-            float curzy = 0;
+            float prevY2 = 0;
+            float prevY1 = 0;
 
-            float curpx = 0;
-            float curpy = 0;
+            float prevY3 = 0;
+            float value3 = 0;
 
-            Pen mraydotBoldPen = new Pen(Color.Magenta, 2);
-            Pen mgreendotBoldPen = new Pen(Color.Green, 2);
-            Pen mbluedotBoldPen = new Pen(Color.Blue, 2);
+            Pen magentaBoldPen = new Pen(Color.Magenta, 2);
+            Pen greenBoldPen = new Pen(Color.Green, 2);
+            Pen blueBoldPen = new Pen(Color.Blue, 2);
 
             //----- X Aixs -------------------------------------
             for (int i = 0; i < _mListAcceleration.Count; i++)
@@ -481,68 +480,68 @@ namespace IMUsimulator
                 // Flips the sign because screen y grows downward: a positive value becomes
                 // negative and is drawn above the centre line, a negative one below it. The same
                 // holds for every series.
-                curyhmax = (float)(Math.Sign(_mAcceleration.XAxis) == 1 ? (-_mAcceleration.XAxis) : (Math.Abs(_mAcceleration.XAxis)));
-                curyhmin = (float)(Math.Sign(_mAcceleration.YAxis) == 1 ? (-_mAcceleration.YAxis) : (Math.Abs(_mAcceleration.YAxis)));
-                curpy = (float)(Math.Sign(_mAcceleration.ZAxis) == 1 ? (-_mAcceleration.ZAxis) : (Math.Abs(_mAcceleration.ZAxis)));
+                value1 = (float)(Math.Sign(_mAcceleration.XAxis) == 1 ? (-_mAcceleration.XAxis) : (Math.Abs(_mAcceleration.XAxis)));
+                value2 = (float)(Math.Sign(_mAcceleration.YAxis) == 1 ? (-_mAcceleration.YAxis) : (Math.Abs(_mAcceleration.YAxis)));
+                value3 = (float)(Math.Sign(_mAcceleration.ZAxis) == 1 ? (-_mAcceleration.ZAxis) : (Math.Abs(_mAcceleration.ZAxis)));
 
                 // Each sample draws a segment from the previous sample's x and y to its own. The
-                // previous y for each series is kept in curzy, curzx or curpx, and the first
+                // previous y for each series is kept in prevY1, prevY2 or prevY3, and the first
                 // segment starts one step left of the origin on the zero line.
                 bfx = curx;
-                bfy = curzy;
+                bfy = prevY1;
                 bw = offset_X + curx;
                 // Acceleration is drawn at 2 units per grid band: with offset_Y = 20, a value of 4
                 // becomes -4 / 2 * 20 = -40 px, two bands up.
-                cury = curyhmax / 2 * offset_Y;
+                cury = value1 / 2 * offset_Y;
                 if (bfx == 0 && bfy == 0)
                 {
-                    g.DrawLine(mraydotBoldPen, -offset_X, bfy, 0, cury);
+                    g.DrawLine(magentaBoldPen, -offset_X, bfy, 0, cury);
                 }
                 else
                 {
-                    g.DrawLine(mraydotBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
+                    g.DrawLine(magentaBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
                 }
 
-                curzy = cury;
+                prevY1 = cury;
 
                 //----- Y Aixs -------------------------------------
                 bfx = curx;
-                bfy = curzx;
+                bfy = prevY2;
                 bw = offset_X + curx;
-                cury = curyhmin / 2 * offset_Y;
+                cury = value2 / 2 * offset_Y;
                 if (bfx == 0 && bfy == 0)
                 {
-                    g.DrawLine(mgreendotBoldPen, -offset_X, bfy, 0, cury);
+                    g.DrawLine(greenBoldPen, -offset_X, bfy, 0, cury);
                 }
                 else
                 {
-                    g.DrawLine(mgreendotBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
+                    g.DrawLine(greenBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
                 }
 
-                curzx = cury;
+                prevY2 = cury;
 
                 //----- Z Aixs -------------------------------------
                 bfx = curx;
-                bfy = curpx;
+                bfy = prevY3;
                 bw = offset_X + curx;
-                cury = curpy / 2 * offset_Y;
+                cury = value3 / 2 * offset_Y;
                 if (bfx == 0 && bfy == 0)
                 {
-                    g.DrawLine(mbluedotBoldPen, -offset_X, bfy, 0, cury);
+                    g.DrawLine(blueBoldPen, -offset_X, bfy, 0, cury);
                 }
                 else
                 {
-                    g.DrawLine(mbluedotBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
+                    g.DrawLine(blueBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
                 }
 
-                curpx = cury;
+                prevY3 = cury;
                 // Advances one grid column per sample, so samples past XSacle fall off the right
                 // edge.
                 curx = curx + offset_X;
             }
-            mraydotBoldPen.Dispose();
-            mgreendotBoldPen.Dispose();
-            mbluedotBoldPen.Dispose();
+            magentaBoldPen.Dispose();
+            greenBoldPen.Dispose();
+            blueBoldPen.Dispose();
         }
 
         private void DrawChartAngleVelocity(Graphics g)
@@ -551,80 +550,80 @@ namespace IMUsimulator
             float cury = 0;
 
             float curx = 0;
-            float curyhmax = 0;
-            float curyhmin = 0;
+            float value1 = 0;
+            float value2 = 0;
 
-            float curzx = 0;
-            float curzy = 0;
+            float prevY2 = 0;
+            float prevY1 = 0;
 
-            float curpx = 0;
-            float curpy = 0;
+            float prevY3 = 0;
+            float value3 = 0;
 
-            Pen mraydotBoldPen = new Pen(Color.Magenta, 2);
-            Pen mgreendotBoldPen = new Pen(Color.Green, 2);
-            Pen mbluedotBoldPen = new Pen(Color.Blue, 2);
+            Pen magentaBoldPen = new Pen(Color.Magenta, 2);
+            Pen greenBoldPen = new Pen(Color.Green, 2);
+            Pen blueBoldPen = new Pen(Color.Blue, 2);
 
             //----- X Aixs -------------------------------------
             for (int i = 0; i < _mListAxisAngleVel.Count; i++)
             {
                 AxisAngleVelocity _mAxisAngleVelocity = _mListAxisAngleVel[i];
-                curyhmax = (float)(Math.Sign(_mAxisAngleVelocity.XAxis) == 1 ? (-_mAxisAngleVelocity.XAxis) : (Math.Abs(_mAxisAngleVelocity.XAxis)));
-                curyhmin = (float)(Math.Sign(_mAxisAngleVelocity.YAxis) == 1 ? (-_mAxisAngleVelocity.YAxis) : (Math.Abs(_mAxisAngleVelocity.YAxis)));
-                curpy = (float)(Math.Sign(_mAxisAngleVelocity.ZAxis) == 1 ? (-_mAxisAngleVelocity.ZAxis) : (Math.Abs(_mAxisAngleVelocity.ZAxis)));
+                value1 = (float)(Math.Sign(_mAxisAngleVelocity.XAxis) == 1 ? (-_mAxisAngleVelocity.XAxis) : (Math.Abs(_mAxisAngleVelocity.XAxis)));
+                value2 = (float)(Math.Sign(_mAxisAngleVelocity.YAxis) == 1 ? (-_mAxisAngleVelocity.YAxis) : (Math.Abs(_mAxisAngleVelocity.YAxis)));
+                value3 = (float)(Math.Sign(_mAxisAngleVelocity.ZAxis) == 1 ? (-_mAxisAngleVelocity.ZAxis) : (Math.Abs(_mAxisAngleVelocity.ZAxis)));
 
                 bfx = curx;
-                bfy = curzy;
+                bfy = prevY1;
                 bw = offset_X + curx;
                 // Angular velocity and attitude use 30 units per grid band: with offset_Y = 20, a
                 // value of 60 becomes -40 px.
-                cury = curyhmax / 30 * offset_Y;
+                cury = value1 / 30 * offset_Y;
                 if (bfx == 0 && bfy == 0)
                 {
-                    g.DrawLine(mraydotBoldPen, -offset_X, bfy, 0, cury);
+                    g.DrawLine(magentaBoldPen, -offset_X, bfy, 0, cury);
                 }
                 else
                 {
-                    g.DrawLine(mraydotBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
+                    g.DrawLine(magentaBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
                 }
 
-                curzy = cury;
+                prevY1 = cury;
 
                 //----- Y Aixs -------------------------------------
                 bfx = curx;
-                bfy = curzx;
+                bfy = prevY2;
                 bw = offset_X + curx;
-                cury = curyhmin / 30 * offset_Y;
+                cury = value2 / 30 * offset_Y;
                 if (bfx == 0 && bfy == 0)
                 {
-                    g.DrawLine(mgreendotBoldPen, -offset_X, bfy, 0, cury);
+                    g.DrawLine(greenBoldPen, -offset_X, bfy, 0, cury);
                 }
                 else
                 {
-                    g.DrawLine(mgreendotBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
+                    g.DrawLine(greenBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
                 }
 
-                curzx = cury;
+                prevY2 = cury;
 
                 //----- Z Aixs -------------------------------------
                 bfx = curx;
-                bfy = curpx;
+                bfy = prevY3;
                 bw = offset_X + curx;
-                cury = curpy / 30 * offset_Y;
+                cury = value3 / 30 * offset_Y;
                 if (bfx == 0 && bfy == 0)
                 {
-                    g.DrawLine(mbluedotBoldPen, -offset_X, bfy, 0, cury);
+                    g.DrawLine(blueBoldPen, -offset_X, bfy, 0, cury);
                 }
                 else
                 {
-                    g.DrawLine(mbluedotBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
+                    g.DrawLine(blueBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
                 }
 
-                curpx = cury;
+                prevY3 = cury;
                 curx = curx + offset_X;
             }
-            mraydotBoldPen.Dispose();
-            mgreendotBoldPen.Dispose();
-            mbluedotBoldPen.Dispose();
+            magentaBoldPen.Dispose();
+            greenBoldPen.Dispose();
+            blueBoldPen.Dispose();
         }
 
         private void DrawChartPostureCorner(Graphics g)
@@ -633,78 +632,78 @@ namespace IMUsimulator
             float cury = 0;
 
             float curx = 0;
-            float curyhmax = 0;
-            float curyhmin = 0;
+            float value1 = 0;
+            float value2 = 0;
 
-            float curzx = 0;
-            float curzy = 0;
+            float prevY2 = 0;
+            float prevY1 = 0;
 
-            float curpx = 0;
-            float curpy = 0;
+            float prevY3 = 0;
+            float value3 = 0;
 
-            Pen mraydotBoldPen = new Pen(Color.Magenta, 2);
-            Pen mgreendotBoldPen = new Pen(Color.Green, 2);
-            Pen mbluedotBoldPen = new Pen(Color.Blue, 2);
+            Pen magentaBoldPen = new Pen(Color.Magenta, 2);
+            Pen greenBoldPen = new Pen(Color.Green, 2);
+            Pen blueBoldPen = new Pen(Color.Blue, 2);
 
             //----- Roll -------------------------------------
             for (int i = 0; i < _mListAngle.Count; i++)
             {
                 Angle _mAngle = _mListAngle[i];
-                curyhmax = (float)(Math.Sign(_mAngle.Roll) == 1 ? (-_mAngle.Roll) : (Math.Abs(_mAngle.Roll)));
-                curyhmin = (float)(Math.Sign(_mAngle.Pitch) == 1 ? (-_mAngle.Pitch) : (Math.Abs(_mAngle.Pitch)));
-                curpy = (float)(Math.Sign(_mAngle.Azimuth) == 1 ? (-_mAngle.Azimuth) : (Math.Abs(_mAngle.Azimuth)));
+                value1 = (float)(Math.Sign(_mAngle.Roll) == 1 ? (-_mAngle.Roll) : (Math.Abs(_mAngle.Roll)));
+                value2 = (float)(Math.Sign(_mAngle.Pitch) == 1 ? (-_mAngle.Pitch) : (Math.Abs(_mAngle.Pitch)));
+                value3 = (float)(Math.Sign(_mAngle.Azimuth) == 1 ? (-_mAngle.Azimuth) : (Math.Abs(_mAngle.Azimuth)));
 
                 bfx = curx;
-                bfy = curzy;
+                bfy = prevY1;
                 bw = offset_X + curx;
-                cury = curyhmax / 30 * offset_Y;
+                cury = value1 / 30 * offset_Y;
                 if (bfx == 0 && bfy == 0)
                 {
-                    g.DrawLine(mraydotBoldPen, -offset_X, bfy, 0, cury);
+                    g.DrawLine(magentaBoldPen, -offset_X, bfy, 0, cury);
                 }
                 else
                 {
-                    g.DrawLine(mraydotBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
+                    g.DrawLine(magentaBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
                 }
 
-                curzy = cury;
+                prevY1 = cury;
 
                 //----- Pitch -------------------------------------
                 bfx = curx;
-                bfy = curzx;
+                bfy = prevY2;
                 bw = offset_X + curx;
-                cury = curyhmin / 30 * offset_Y;
+                cury = value2 / 30 * offset_Y;
                 if (bfx == 0 && bfy == 0)
                 {
-                    g.DrawLine(mgreendotBoldPen, -offset_X, bfy, 0, cury);
+                    g.DrawLine(greenBoldPen, -offset_X, bfy, 0, cury);
                 }
                 else
                 {
-                    g.DrawLine(mgreendotBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
+                    g.DrawLine(greenBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
                 }
 
-                curzx = cury;
+                prevY2 = cury;
 
                 //----- Azimuth -------------------------------------
                 bfx = curx;
-                bfy = curpx;
+                bfy = prevY3;
                 bw = offset_X + curx;
-                cury = curpy / 30 * offset_Y;
+                cury = value3 / 30 * offset_Y;
                 if (bfx == 0 && bfy == 0)
                 {
-                    g.DrawLine(mbluedotBoldPen, -offset_X, bfy, 0, cury);
+                    g.DrawLine(blueBoldPen, -offset_X, bfy, 0, cury);
                 }
                 else
                 {
-                    g.DrawLine(mbluedotBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
+                    g.DrawLine(blueBoldPen, bfx - offset_X, bfy, bw - offset_X, cury);
                 }
 
-                curpx = cury;
+                prevY3 = cury;
                 curx = curx + offset_X;
             }
-            mraydotBoldPen.Dispose();
-            mgreendotBoldPen.Dispose();
-            mbluedotBoldPen.Dispose();
+            magentaBoldPen.Dispose();
+            greenBoldPen.Dispose();
+            blueBoldPen.Dispose();
         }
     }
 
@@ -967,7 +966,7 @@ namespace IMUsimulator
         {
             // A Roll setting of 0 flips the sign of the roll angle; any other value uses it as
             // received.
-            if (Settings.Default.Roll == 0)
+            if (Settings.Default.Roll == IMUDef.CW)
             {
                 Roll = -IMUDef.IMUData.attang.Rool;
             }

@@ -885,7 +885,7 @@ namespace IMUsimulator
         private void RoolGrhDraw()
         {
             /* RollPitch表示用（左右のみ反転）　*/
-            if (Properties.Settings.Default.Roll == 0)
+            if (Properties.Settings.Default.Roll == IMUDef.CW)
             {
                 // When the Roll setting is 0, the roll sign is flipped, which mirrors the graphic
                 // left to right. Pitch is never inverted.

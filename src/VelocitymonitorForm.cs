@@ -418,11 +418,11 @@ namespace IMUsimulator
         {
             if (IMUDef.ProtocolType == Protocol.BIN50)
             {
-                _MaxTime = 100;
+                _MaxTime = IMUDef.BIN50_MAX_TIME;
             }
             else if (IMUDef.ProtocolType == Protocol.BIN100)
             {
-                _MaxTime = 200;
+                _MaxTime = IMUDef.BIN100_MAX_TIME;
             }
 
             //スケール設定
@@ -745,7 +745,7 @@ namespace IMUsimulator
         private void Rool_PitchGrhDraw()
         {
             //ローリング角度を更新
-            if (IMUsimulator.Properties.Settings.Default.Roll == 0)
+            if (IMUsimulator.Properties.Settings.Default.Roll == IMUDef.CW)
             {
                 lblRool.Text = (-IMUDef.IMUData.attang.Rool).ToString("f3");
             }
