@@ -14,20 +14,20 @@ namespace IMUsimulator
         /// Up to 100 past points are kept; once full, the trail is cleared on the next paint and
         /// starts again.
         /// </summary>
-        PointF[] PtTrack = new PointF[100];
+        PointF[] PtTrack = new PointF[IMUDef.PointTrackCnt];
         int Ptcnt;
 
         public float XPoint
         {
             get { return _mXpoint; }
             // Values are stored scaled by 6.8 pixels per unit, so the getter returns pixels.
-            set { _mXpoint = value * 6.8f; }
+            set { _mXpoint = value * IMUDef.AccelerationXYUnit; }
         }
 
         public float YPoint
         {
             get { return _mYpoint; }
-            set { _mYpoint = value * 6.8f; }
+            set { _mYpoint = value * IMUDef.AccelerationXYUnit; }
         }
 
         Pen trackPen = new Pen(Color.Yellow, 0.5f);
@@ -45,31 +45,31 @@ namespace IMUsimulator
 		{
 			int xsize = this.Width;
             int ysize = this.Height;
-            float Max_xMin = 0;
-            float Max_yMin = 0;
-            float Max_ywMin = 0;
-            float Max_yhMin = 0;
-            pe.Graphics.TranslateTransform(Convert.ToSingle(xsize / 2), Convert.ToSingle(ysize / 2));
+            float xStep = 0;
+            float yStep = 0;
+            float xLine = 0;
+            float yLine = 0;
+            pe.Graphics.TranslateTransform(xsize / 2, ysize / 2);
             pe.Graphics.ScaleTransform(1, -1);
 
-            Max_xMin = (float)(xsize / 20);
+            xStep = xsize / 20;
             //Vertical
-            for (int i = 0, loopTo = 10; i <= loopTo; i++)
+            for (int i = 0; i <= 10; i++)
             {
-                pe.Graphics.DrawLine(Pens.Green, Max_ywMin, -ysize, Max_ywMin, ysize);
-                pe.Graphics.DrawLine(Pens.Green, -Max_ywMin, ysize, -Max_ywMin, -ysize);
+                pe.Graphics.DrawLine(Pens.Green, xLine, -ysize, xLine, ysize);
+                pe.Graphics.DrawLine(Pens.Green, -xLine, ysize, -xLine, -ysize);
 
-                Max_ywMin = Max_ywMin + Max_xMin;
+                xLine = xLine + xStep;
             }
 
-            Max_yMin = (float)(ysize / 20);
+            yStep = ysize / 20;
             //Horizontal
-            for (int i = 0, loopTo1 = 10; i <= loopTo1; i++)
+            for (int i = 0; i <= 10; i++)
             {
-                pe.Graphics.DrawLine(Pens.Green, -xsize, Max_yhMin, xsize, Max_yhMin);
-                pe.Graphics.DrawLine(Pens.Green, -xsize, -Max_yhMin, xsize, -Max_yhMin);
+                pe.Graphics.DrawLine(Pens.Green, -xsize, yLine, xsize, yLine);
+                pe.Graphics.DrawLine(Pens.Green, -xsize, -yLine, xsize, -yLine);
 
-                Max_yhMin = Max_yhMin + Max_yMin;
+                yLine = yLine + yStep;
 
             }
 
@@ -80,7 +80,7 @@ namespace IMUsimulator
 
             // The pink box is ±1 g: 9.80665 grid cells each way, taken at half width and half
             // height.
-            pe.Graphics.DrawRectangle(Pens.Pink, -9.80665f * Max_xMin / 2, -9.80665f * Max_yMin / 2, Max_xMin * 9.80665f, Max_yMin * 9.80665f);
+            pe.Graphics.DrawRectangle(Pens.Pink, -IMUDef.GRAVITY * xStep / 2, -IMUDef.GRAVITY * yStep / 2, xStep * IMUDef.GRAVITY, yStep * IMUDef.GRAVITY);
 
 			// The marker is drawn with the signs of both coordinates flipped; the stored values
 			// stay as set, so a repaint without a new value draws the same point.
@@ -101,23 +101,23 @@ namespace IMUsimulator
 			// draws no trail and resets the count.
 			if(Ptcnt < PtTrack.Length) {
                 PtTrack[Ptcnt] = new PointF(Xpt, Ypt);
-                PointF[] X = new PointF[Ptcnt + 1];
-                for(int i = 0, loopTo2 = Ptcnt; i <= loopTo2; i++)
-                    X[i] = PtTrack[i];
+                PointF[] PtInfo = new PointF[Ptcnt + 1];
+                for(int i = 0; i <= Ptcnt; i++)
+                    PtInfo[i] = PtTrack[i];
 
                 // DrawLines needs at least two points, so the first paint after a reset draws only
                 // the marker.
-                if(X.Length > 1) {
-                    pe.Graphics.DrawLines(trackPen, X);
+                if(PtInfo.Length > 1) {
+                    pe.Graphics.DrawLines(trackPen, PtInfo);
                 }
                 Ptcnt = Ptcnt + 1;
             } else {
-                PtTrack = new PointF[100];
+                PtTrack = new PointF[IMUDef.PointTrackCnt];
                 Ptcnt = 0;
             }
 
             // The -6.2 and -6 offsets centre the marker bitmap on the point.
-            pe.Graphics.DrawImage(bAccPoint, Xpt + -6.2f, Ypt + -6);
+            pe.Graphics.DrawImage(bAccPoint, Xpt + IMUDef.POINT_MarginTable_X, Ypt + IMUDef.POINT_MarginTable_Y);
             base.OnPaint(pe);
         }
     }

@@ -25,7 +25,7 @@ namespace IMUsimulator
 		/// <summary>
 		/// pointの動作軌跡を表示するための配列
 		/// </summary>
-		private PointF[] PtTrack = new PointF[100];
+		private PointF[] PtTrack = new PointF[IMUDef.PointTrackCnt];
 
 		/// <summary>
 		/// pointの動作軌跡を表示するための配列 カウント変数
@@ -130,9 +130,9 @@ namespace IMUsimulator
 			int Hsize = this.Width;					//パネルWidth
 			int Vsize = this.Height;				//パネルHight
 
-			float x = 0.0F;
-			float y = 0.0F;
-			float y1 = 0.0F;
+			float offset = 0.0F;
+			float xStep = 0.0F;
+			float yStep = 0.0F;
 			
 			// Origin at the control's center with Y flipped, so positive Y is up.
 			pe.Graphics.TranslateTransform(Hsize / 2, Vsize / 2);
@@ -140,20 +140,20 @@ namespace IMUsimulator
 
 			// Integer division: a 200 px wide control gives grid lines every 10 px, 11 per side
 			// including the center.
-			y = Hsize / 20;
+			xStep = Hsize / 20;
 			for (int i = 0; i <= 10; i++)
 			{
-				pe.Graphics.DrawLine(XY_pen, x, -Vsize, x, Vsize);
-				pe.Graphics.DrawLine(XY_pen, -x, Vsize, -x, -Vsize);
-				x = x + y;
+				pe.Graphics.DrawLine(XY_pen, offset, -Vsize, offset, Vsize);
+				pe.Graphics.DrawLine(XY_pen, -offset, Vsize, -offset, -Vsize);
+				offset = offset + xStep;
 			}
-			y1 = Vsize / 20;
-			x = 0;
+			yStep = Vsize / 20;
+			offset = 0;
 			for (int j = 0; j <= 10; j++)
 			{
-				pe.Graphics.DrawLine(XY_pen, -Hsize, x, Hsize, x);
-				pe.Graphics.DrawLine(XY_pen, -Hsize, -x, Hsize, -x);
-				x = x + y1;
+				pe.Graphics.DrawLine(XY_pen, -Hsize, offset, Hsize, offset);
+				pe.Graphics.DrawLine(XY_pen, -Hsize, -offset, Hsize, -offset);
+				offset = offset + yStep;
 			}
 			pe.Graphics.DrawLine(Center_pen, -Hsize/2, 0, Hsize/2, 0);
 			pe.Graphics.DrawLine(Center_pen, 0, -Vsize/2, 0, Vsize/2);
@@ -200,11 +200,11 @@ namespace IMUsimulator
 			}
 			else
 			{
-				PtTrack = new PointF[100];
+				PtTrack = new PointF[IMUDef.PointTrackCnt];
 				Ptcnt = 0;
 			}
 
-            pe.Graphics.DrawImage(bDirPoint, Xpt - 6.2F, Ypt - 6.0F); 
+            pe.Graphics.DrawImage(bDirPoint, Xpt + IMUDef.POINT_MarginTable_X, Ypt + IMUDef.POINT_MarginTable_Y); 
 			base.OnPaint(pe);
 
 		}

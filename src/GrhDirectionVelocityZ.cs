@@ -58,23 +58,23 @@ public partial class GrhDirectionVelocityZ : System.Windows.Forms.PictureBox
 		{
 			int xsize = this.Width;
 			int ysize = this.Height;
-			float Max_xMin = 0;
-			float Max_yMin = 0;
+			float yLine = 0;
+			float yStep = 0;
 
-			pe.Graphics.TranslateTransform((float)(xsize / 2), (float)(ysize / 2));
+			pe.Graphics.TranslateTransform(xsize / 2, ysize / 2);
 			// Y is flipped so a positive ZPoint moves the bar marker upward from the centre line.
 			pe.Graphics.ScaleTransform(1, -1);
 
 			// Integer division: a height of 205 gives 10, so the eleven line pairs span ±100 and
 			// may stop short of the edge.
-			Max_yMin = (float)(ysize / 20);
+			yStep = ysize / 20;
 			//Horizontal
-            for (int i = 0, loopTo = 10; i <= loopTo; i++)
+            for (int i = 0; i <= 10; i++)
             {
-                pe.Graphics.DrawLine(XY_pen, -xsize, Max_xMin, xsize, Max_xMin);
-                pe.Graphics.DrawLine(XY_pen, -xsize, -Max_xMin, xsize, -Max_xMin);
+                pe.Graphics.DrawLine(XY_pen, -xsize, yLine, xsize, yLine);
+                pe.Graphics.DrawLine(XY_pen, -xsize, -yLine, xsize, -yLine);
 
-                Max_xMin = Max_xMin + Max_yMin;
+                yLine = yLine + yStep;
 
             }
 			//Axis
@@ -82,7 +82,7 @@ public partial class GrhDirectionVelocityZ : System.Windows.Forms.PictureBox
             pe.Graphics.DrawLine(Center_pen, 0, -(ysize / 2), 0, ysize / 2);
 			
 			// The -26 and -3 offsets centre the bar image on the axis at the ZPoint height.
-			pe.Graphics.DrawImage(_bmp, -26, ZPoint + -3);
+			pe.Graphics.DrawImage(_bmp, IMUDef.BITMAP_Margin_X, ZPoint + IMUDef.BITMAP_Margin_Y);
             base.OnPaint(pe);
         }
     }

@@ -37,9 +37,9 @@ namespace IMUsimulator
 
         protected override void OnPaint(PaintEventArgs pe)
         {
-            int x, y;
-            x = this.Width;
-            y = this.Height;
+            int width, height;
+            width = this.Width;
+            height = this.Height;
 
             Font f = new Font("MS UI Gothic", 8);
             Pen ring = new Pen(Color.Orange, 5);
@@ -47,7 +47,7 @@ namespace IMUsimulator
 
             // Move the origin to the control's center so the ring and needle are drawn around it
             // regardless of size.
-            pe.Graphics.TranslateTransform((float)(x / 2), (float)(y / 2));
+            pe.Graphics.TranslateTransform(width / 2, height / 2);
             // Flip the y axis so positive angles turn counterclockwise, as in ordinary math axes.
             pe.Graphics.ScaleTransform(1, -1);
             // Turn a further 90 degrees so a zero angle points along a different axis of the
@@ -56,11 +56,11 @@ namespace IMUsimulator
 
             // The offsets pull the glyph back by about half its size so the hub dot sits on the
             // center.
-            pe.Graphics.DrawString("●", f, Brushes.OrangeRed, (float)-6.5, (float)-6);
+            pe.Graphics.DrawString("●", f, Brushes.OrangeRed, IMUDef.POINT_Margin_X, IMUDef.POINT_Margin_Y);
 
             // Inset by 10 pixels so the 5-pixel pen stays inside the client area; a 200x200
             // control gives a 190x190 ring.
-            pe.Graphics.DrawEllipse(ring, ((float)-x + 10) / 2, ((float)-y + 10) / 2, x - 10, y - 10);
+            pe.Graphics.DrawEllipse(ring, (-width + IMUDef.METER_Margin) / 2, (-height + IMUDef.METER_Margin) / 2, width - IMUDef.METER_Margin, height - IMUDef.METER_Margin);
             // The end point is computed in the transformed space, starting from the center.
             pe.Graphics.DrawLine(needle, center, IMUDef.Calc_EndPoint(Angle));
             f.Dispose();

@@ -36,7 +36,7 @@ public partial class GrhRoolPitch : System.Windows.Forms.PictureBox
 		protected override void OnPaint(System.Windows.Forms.PaintEventArgs pe)
 		{
 			pe.Graphics.ScaleTransform(0.85f,0.85f);
-			pe.Graphics.TranslateTransform(System.Convert.ToSingle(bHorizon_Background.Width / 2 + 40), System.Convert.ToSingle(bHorizon_Background.Height / 2));
+			pe.Graphics.TranslateTransform(bHorizon_Background.Width / 2 + 40, bHorizon_Background.Height / 2);
 			// The clip uses the background bounds and the same +7 offset, so the rotated sky and
 			// ground image never shows outside the bezel.
 			pe.Graphics.SetClip(new System.Drawing.Rectangle(-bHorizon_Background.Width / 2, -bHorizon_Background.Height / 2 + 7, bHorizon_Background.Width, bHorizon_Background.Height));
@@ -50,7 +50,7 @@ public partial class GrhRoolPitch : System.Windows.Forms.PictureBox
 			pe.Graphics.ResetTransform();
 
 			pe.Graphics.ScaleTransform(0.85f,0.85f);
-			pe.Graphics.TranslateTransform(System.Convert.ToSingle(bHorizon_Background.Width / 2 + 40), System.Convert.ToSingle(bHorizon_Background.Height / 2));
+			pe.Graphics.TranslateTransform(bHorizon_Background.Width / 2 + 40, bHorizon_Background.Height / 2);
 			pe.Graphics.DrawImage(bHorizon_Background, new System.Drawing.Rectangle(-bHorizon_Background.Width / 2,
 																					- bHorizon_Background.Height / 2 + 7, bHorizon_Background.Width, bHorizon_Background.Height));
 			pe.Graphics.DrawImage(bMaquette_Avion, new System.Drawing.Rectangle(-bMaquette_Avion.Width / 2, -

@@ -87,7 +87,7 @@ namespace IMUsimulator
 
 		private float GetVelocityData(int _idx)
 		{
-			float idx = 0.0F;
+			float y = 0.0F;
 			// An index past the end of the log returns 0, which is the origin line rather than the
 			// zero-speed level.
 			if (IMUDef.LogDirectionVelocity.Count > _idx)
@@ -95,16 +95,16 @@ namespace IMUsimulator
 				DirectionVelocity dirvel = IMUDef.LogDirectionVelocity[_idx];
 
 				if (axis == Axis.X)
-					idx = (float)System.Math.Abs(dirvel.XAxis);
+					y = (float)System.Math.Abs(dirvel.XAxis);
 				else if (axis == Axis.Y)
-					idx = Convert.ToSingle(System.Math.Abs(dirvel.YAxis));
+					y = Convert.ToSingle(System.Math.Abs(dirvel.YAxis));
 				else if (axis == Axis.Z)
-					idx = Convert.ToSingle(System.Math.Abs(dirvel.ZAxis));
+					y = Convert.ToSingle(System.Math.Abs(dirvel.ZAxis));
 				// Example: |v| = 100 gives -(14 + 21) = -35, which is 35 px above the origin. Zero
 				// speed sits 21 px above it.
-				idx = -((idx * 0.14f) + y_Offset);
+				y = -((y * 0.14f) + y_Offset);
 			}
-			return (idx);
+			return (y);
 		}
 
 		#endregion

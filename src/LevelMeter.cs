@@ -30,16 +30,16 @@ namespace IMUsimulator
         private double unit = 0;
         private bool over = false;
 
-        public LevelMeter(double u, bool o)
+        public LevelMeter(double unitLevel, bool showOverflow)
         {
             // Windows フォーム デザイナ サポートに必要
             InitializeComponent();
 
             // ユニットレベル
-            unit = u;
+            unit = unitLevel;
 
             // オーバーフローを表示する・しない
-            over = o;
+            over = showOverflow;
         }
 
         private void LevelMeter_Load(object sender, EventArgs e)

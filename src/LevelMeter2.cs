@@ -20,13 +20,13 @@ public class LevelMeter2:PictureBox
     #region "Properties"
     /// <summary>表示スケールMINを取得/設定します。</summary>
     public int LevelScaleMin {
-        get { return _mScaleMax; }
-        set { _mScaleMax = value; }
+        get { return _mScaleMin; }
+        set { _mScaleMin = value; }
     }
     /// <summary>表示スケールMAXを取得/設定します。</summary>
     public int LevelScaleMax {
-        get { return _mScaleMin; }
-        set { _mScaleMin = value; }
+        get { return _mScaleMax; }
+        set { _mScaleMax = value; }
     }
     /// <summary>表示値を取得/設定します。</summary>
     public double Value {
@@ -72,13 +72,12 @@ public class LevelMeter2:PictureBox
             pe.Graphics.TranslateTransform(bmp_back.Width / 2+20, bmp_back.Height/2);
             //LevelMeterスケールの表示
             int OffsetRatio_Min=0, OffsetRatio_Max=0;
-            int iScaleMax = LevelScaleMax;
             System.Drawing.Brush ScaleText;
             System.Drawing.Bitmap LedBmp;
 
             // The label offsets depend on the character count of the scale text, and a minus sign
             // counts as a character. Lengths above 4 match no case and leave both offsets at 0.
-            int iDigit = iScaleMax.ToString().Length;
+            int iDigit = LevelScaleMax.ToString().Length;
             switch(iDigit)
             {
                 case 4:
@@ -209,10 +208,10 @@ public class LevelMeter2:PictureBox
             // around the centre.
             pe.Graphics.ScaleTransform(+1.0f, -1.0f);
 
-            pe.Graphics.DrawString("●", strfnt,System.Drawing.Brushes.OrangeRed, -6.5f, -6);
+            pe.Graphics.DrawString("●", strfnt,System.Drawing.Brushes.OrangeRed, IMUDef.POINT_Margin_X, IMUDef.POINT_Margin_Y);
             // The circle is inset by half the 5 px pen on each side so the stroke stays inside the
             // control.
-            pe.Graphics.DrawEllipse(ring,(-width + 10f)/2f, (-height+10f)/2f,width-10f,height-10f);
+            pe.Graphics.DrawEllipse(ring,(-width + IMUDef.METER_Margin)/2f, (-height+IMUDef.METER_Margin)/2f,width-IMUDef.METER_Margin,height-IMUDef.METER_Margin);
             pe.Graphics.DrawLine(needle, center, IMUDef.Calc_EndPoint(this.Angle));
             strfnt.Dispose();
             ring.Dispose();
@@ -245,7 +244,7 @@ public class LevelMeter2:PictureBox
             get { return _mZpoint; }
             // The stored value is already scaled to pixels, so the getter does not return what was
             // set. Setting 1 reads back 6.8.
-            set { _mZpoint = value * 6.8f; }
+            set { _mZpoint = value * IMUDef.AccelerationZUnit; }
        }
         #endregion
 
@@ -261,33 +260,33 @@ public class LevelMeter2:PictureBox
         protected override void OnPaint(PaintEventArgs pe) {
             int width    = this.Width;
             int height   = this.Height;
-            float heigy  = 0;
-            float heigy1 = 0;
+            float lineY  = 0;
+            float yStep = 0;
 
             pe.Graphics.TranslateTransform(width / 2,  height / 2);
             pe.Graphics.ScaleTransform(+1.0f, -1.0f);
 
             // Integer division: a height of 200 gives a 10 px step. Heights under 20 give 0, and
             // all grid lines collapse onto the centre.
-            heigy1 = height / 2 / 10;
+            yStep = height / 2 / 10;
 
             // Eleven lines are drawn above and eleven below the centre, covering half the height
             // each way at one step apart. The line at 0 is drawn twice.
             for (int i = 0; i <= 10; i++) {
-                pe.Graphics.DrawLine(Pens.Green,  -width, heigy,           width, heigy);
-                pe.Graphics.DrawLine(Pens.Green,  -width, -heigy,          width, -heigy);
-                heigy += heigy1;
+                pe.Graphics.DrawLine(Pens.Green,  -width, lineY,           width, lineY);
+                pe.Graphics.DrawLine(Pens.Green,  -width, -lineY,          width, -lineY);
+                lineY += yStep;
             }
             // The pink lines sit at ±9.80665/2 grid steps, e.g. about 49.03 px for a 10 px step,
             // which ties them to standard gravity in grid units.
-            pe.Graphics.DrawLine(Pens.Pink,   -width, heigy1 * 9.80665f / 2,  width, heigy1 * 9.80665f / 2);
-            pe.Graphics.DrawLine(Pens.Pink,   -width, -heigy1 * 9.80665f / 2, width, -heigy1 * 9.80665f / 2);
+            pe.Graphics.DrawLine(Pens.Pink,   -width, yStep * IMUDef.GRAVITY / 2,  width, yStep * IMUDef.GRAVITY / 2);
+            pe.Graphics.DrawLine(Pens.Pink,   -width, -yStep * IMUDef.GRAVITY / 2, width, -yStep * IMUDef.GRAVITY / 2);
  
             pe.Graphics.DrawLine(Pens.Red,  -width/2,            0,  width/2,            0);
             pe.Graphics.DrawLine(Pens.Red,             0, -height/2,            0,  height/2);
             // Because of the Y flip, a positive ZPoint moves the marker up. The -3 offsets the
             // bitmap against the marker position.
-            pe.Graphics.DrawImage(_bmp, -26, ZPoint -3);
+            pe.Graphics.DrawImage(_bmp, IMUDef.BITMAP_Margin_X, ZPoint + IMUDef.BITMAP_Margin_Y);
             base.OnPaint(pe);
         }
         #region "自動生成"
@@ -444,9 +443,9 @@ public class LevelMeter2:PictureBox
             pe.Graphics.TranslateTransform(width / 2, height / 2);
             pe.Graphics.ScaleTransform(+1.0f, -1.0f);
      
-            pe.Graphics.DrawString("●", strfnt, System.Drawing.Brushes.OrangeRed, -6.5f, -6);
+            pe.Graphics.DrawString("●", strfnt, System.Drawing.Brushes.OrangeRed, IMUDef.POINT_Margin_X, IMUDef.POINT_Margin_Y);
             // The inset keeps the 5 px ring stroke inside the control bounds.
-            pe.Graphics.DrawEllipse(ring, (-width +10f)/2f, (-height +10f)/2f,width-10f,height-10f);
+            pe.Graphics.DrawEllipse(ring, (-width +IMUDef.METER_Margin)/2f, (-height +IMUDef.METER_Margin)/2f,width-IMUDef.METER_Margin,height-IMUDef.METER_Margin);
             pe.Graphics.DrawLine(needle, center, IMUDef.Calc_EndPoint(this.Angle));
             strfnt.Dispose();
             ring.Dispose();

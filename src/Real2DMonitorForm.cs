@@ -69,11 +69,11 @@ namespace IMUsimulator
         private GrhAzimuth2 grhazimuth2 = new GrhAzimuth2();
 
         /// <summary>角速度X軸レベル表示バー</summary>
-        private LevelMeter Xanglevelbar = new LevelMeter(18.0, false);
+        private LevelMeter Xanglevelbar = new LevelMeter(IMUDef.LevelAnglevelUnit, false);
         /// <summary>角速度Y軸レベル表示バー</summary>
-        private LevelMeter Yanglevelbar = new LevelMeter(18.0, false);
+        private LevelMeter Yanglevelbar = new LevelMeter(IMUDef.LevelAnglevelUnit, false);
         /// <summary>角速度Z軸レベル表示バー</summary>
-        private LevelMeter Zanglevelbar = new LevelMeter(18.0, false);
+        private LevelMeter Zanglevelbar = new LevelMeter(IMUDef.LevelAnglevelUnit, false);
 
         /// <summary>Monitor2Dスレッド</summary>
         private Thread Monitor2DThread;
@@ -492,13 +492,13 @@ namespace IMUsimulator
             imuDataAcceleration.name3.Text = Properties.Resources.Mon2D_Zaxis;
             imuDataAcceleration.levelMeter1.LevelScaleMax = 20;
             imuDataAcceleration.levelMeter1.LevelScaleMin = -20;
-            imuDataAcceleration.levelMeter1.Unit = 2;
+            imuDataAcceleration.levelMeter1.Unit = IMUDef.LevelAccelUnit;
             imuDataAcceleration.levelMeter2.LevelScaleMax = 20;
             imuDataAcceleration.levelMeter2.LevelScaleMin = -20;
-            imuDataAcceleration.levelMeter2.Unit = 2;
+            imuDataAcceleration.levelMeter2.Unit = IMUDef.LevelAccelUnit;
             imuDataAcceleration.levelMeter3.LevelScaleMax = 20;
             imuDataAcceleration.levelMeter3.LevelScaleMin = -20;
-            imuDataAcceleration.levelMeter3.Unit = 2;
+            imuDataAcceleration.levelMeter3.Unit = IMUDef.LevelAccelUnit;
 
             int scalemin = 0, scalemax = 0;
             double unitvalue = 0;
@@ -511,9 +511,9 @@ namespace IMUsimulator
             titlemsg = Properties.Resources.Mon2D_Velocity_m;
             // (max − min) / Unit gives 20 on every meter in this form: 2 / 0.1 here, 40 / 2 for
             // acceleration, and 360 / 18 for angles.
-            scalemin = -1;
-            scalemax = 1;
-            unitvalue = 0.1;
+            scalemin = IMUDef.LevelScaleMin_m;
+            scalemax = IMUDef.LevelScaleMax_m;
+            unitvalue = IMUDef.LevelDirectionUnit_m;
 
             // 進行方位速度表示グループボックスラベル初期化
             imuDataVelocity.grpBox.Text = titlemsg;
@@ -537,13 +537,13 @@ namespace IMUsimulator
             imuDataAngleVel.name3.Text = Properties.Resources.Mon2D_Zaxis;
             imuDataAngleVel.levelMeter1.LevelScaleMax = 180;
             imuDataAngleVel.levelMeter1.LevelScaleMin = -180;
-            imuDataAngleVel.levelMeter1.Unit = 18;
+            imuDataAngleVel.levelMeter1.Unit = IMUDef.LevelAnglevelUnit;
             imuDataAngleVel.levelMeter2.LevelScaleMax = 180;
             imuDataAngleVel.levelMeter2.LevelScaleMin = -180;
-            imuDataAngleVel.levelMeter2.Unit = 18;
+            imuDataAngleVel.levelMeter2.Unit = IMUDef.LevelAnglevelUnit;
             imuDataAngleVel.levelMeter3.LevelScaleMax = 180;
             imuDataAngleVel.levelMeter3.LevelScaleMin = -180;
-            imuDataAngleVel.levelMeter3.Unit = 18;
+            imuDataAngleVel.levelMeter3.Unit = IMUDef.LevelAnglevelUnit;
 
             // 姿勢角表示グループボックスラベル初期化
             imuDataPosture.grpBox.Text = Properties.Resources.Mon2D_AttitudeAngle;
@@ -552,13 +552,13 @@ namespace IMUsimulator
             imuDataPosture.name3.Text = Properties.Resources.Mon2D_Azimuthal;
             imuDataPosture.levelMeter1.LevelScaleMax = 180;
             imuDataPosture.levelMeter1.LevelScaleMin = -180;
-            imuDataPosture.levelMeter1.Unit = 18;
+            imuDataPosture.levelMeter1.Unit = IMUDef.LevelPostureUnit;
             imuDataPosture.levelMeter2.LevelScaleMax = 180;
             imuDataPosture.levelMeter2.LevelScaleMin = -180;
-            imuDataPosture.levelMeter2.Unit = 18;
+            imuDataPosture.levelMeter2.Unit = IMUDef.LevelPostureUnit;
             imuDataPosture.levelMeter3.LevelScaleMax = 180;
             imuDataPosture.levelMeter3.LevelScaleMin = -180;
-            imuDataPosture.levelMeter3.Unit = 18;
+            imuDataPosture.levelMeter3.Unit = IMUDef.LevelPostureUnit;
 
             // RAW200の場合、進行方位速度非表示
             if (IMUDef.ProtocolType == Protocol.RAW200)
@@ -749,14 +749,14 @@ namespace IMUsimulator
             // ロール／ピッチ表示更新
             RoolGrhDraw();
             // 方位角表示更新
-            PitchGrhDraw();
+            AzimuthGrhDraw();
         }
 
         /// <summary> センサー類値表示更新 </summary>
         private void MonitorDataDraw()
         {
             // RAW200 shows this text in place of a velocity value.
-            string numFormat = "0";
+            string noDataText = "0";
 
             // 加速度表示
             imuDataAcceleration.txt1.Text = IMUDef.IMUData.acc.X.ToString("f3");
@@ -772,9 +772,9 @@ namespace IMUsimulator
             }
             else
             {
-                imuDataVelocity.txt1.Text = numFormat;
-                imuDataVelocity.txt2.Text = numFormat;
-                imuDataVelocity.txt3.Text = numFormat;
+                imuDataVelocity.txt1.Text = noDataText;
+                imuDataVelocity.txt2.Text = noDataText;
+                imuDataVelocity.txt3.Text = noDataText;
             }
 
             // 角速度表示
@@ -901,7 +901,7 @@ namespace IMUsimulator
         }
 
         /// <summary>方位角表示更新</summary>
-        private void PitchGrhDraw()
+        private void AzimuthGrhDraw()
         {
             // Azimuth is passed negated. For example, a reading of 30 is drawn at an Angle of −30.
             grhazimuth2.Angle = -IMUDef.IMUData.attang.Azimuth;
@@ -915,7 +915,7 @@ namespace IMUsimulator
             // goes through Invoke because the controls belong to the UI thread. Any exception ends
             // the loop silently. That includes the Abort issued when the form closes, and an
             // Invoke made after the form's handle is gone.
-            MonitorDrawThreadDelete hoge = new MonitorDrawThreadDelete(MonitorDraw);
+            MonitorDrawThreadDelete drawDelegate = new MonitorDrawThreadDelete(MonitorDraw);
             try
             {
                 while (true)
@@ -924,7 +924,7 @@ namespace IMUsimulator
                     Monitor2Devent.WaitOne();
 
                     // Monitor2D 表示更新
-                    this.Invoke(hoge);
+                    this.Invoke(drawDelegate);
                     // Invoke waits until MonitorDraw has finished, so the frame rate is set by
                     // paint time plus this 1 ms yield, not by a timer.
                     Thread.Sleep(1);

@@ -34,7 +34,7 @@ namespace IMUsimulator
             int _width = this.Width;
             int _height = this.Height;
             float _scale = 0;
-            float _scaleInterval2 = 0;
+            float _scaleInterval = 0;
             float _yOffset = 0;
             // The labels start one Step from the red zero and grow by Step on each row.
             int _valueP = Step;
@@ -42,16 +42,16 @@ namespace IMUsimulator
             Font _font = new Font("MS ゴシック", 7.5f);
 
             //座標系移動
-            pe.Graphics.TranslateTransform((float)(_width / 2), (float)(_height / 2));
+            pe.Graphics.TranslateTransform(_width / 2, _height / 2);
             pe.Graphics.ScaleTransform(1, 1);
             pe.Graphics.DrawString("0.000", _font, Brushes.Red, -2, -7);
 
             // Integer division, so a height of 200 with XSacle 11 gives 18 pixels per step. Until
             // XSacle is set, it stores 1 (as if 0 were set), and only the zero label is drawn.
-            _scaleInterval2 = (_height / XSacle);
+            _scaleInterval = (_height / XSacle);
             for (int j = 0; j < XSacle / 2; j++)
             {
-                _scale += _scaleInterval2;
+                _scale += _scaleInterval;
                 String _pStr = _valueP.ToString("000.000");
                 // Only a control named SclAcceleration uses the growing offset.
                 if (this.Name == "SclAcceleration") 

@@ -58,7 +58,7 @@ namespace IMUsimulator
             base.BackColor = Color.Gray;
             // Moves the origin to 3 px from the left and to mid-height plus YPoint. Height/2 is
             // integer division, so a height of 101 with YPoint -20 puts the origin at y=30.
-            pe.Graphics.TranslateTransform(3f, (float)((height / 2) + this.YPoint));
+            pe.Graphics.TranslateTransform(3f, (height / 2) + this.YPoint);
             // This must follow the translate so the turn happens about the new origin. The -90
             // degrees makes the caption run bottom to top from there.
             pe.Graphics.RotateTransform(-90f);
