@@ -86,6 +86,13 @@ static void (*exit_unsafe)(void *, void **);
 static void *(*invoke)(void *, void *, void **, void **);
 static void *post_message;
 
+/* A native driver's thread keeps no process alive: Mono is told not to wait for the reader
+   at exit, and the reader ends once the runtime shuts down. */
+static int dont_wait(void *thread)
+{
+    return 0;
+}
+
 static void post(int msg)
 {
     void *zero = NULL, *exc = NULL, *stackdata;
@@ -149,6 +156,8 @@ static void *read_loop(void *arg)
     void *(*root_domain)(void) = dlsym(RTLD_DEFAULT, "mono_get_root_domain");
     void *(*attach)(void *) = dlsym(RTLD_DEFAULT, "mono_thread_attach");
     void (*detach)(void *) = dlsym(RTLD_DEFAULT, "mono_thread_detach");
+    void (*set_manage)(void *, int (*)(void *)) = dlsym(RTLD_DEFAULT, "mono_thread_set_manage_callback");
+    int (*shutting_down)(void) = dlsym(RTLD_DEFAULT, "mono_runtime_is_shutting_down");
     void *(*assembly_open)(void *, const char *) = dlsym(RTLD_DEFAULT, "mono_domain_assembly_open");
     void *(*get_image)(void *) = dlsym(RTLD_DEFAULT, "mono_assembly_get_image");
     void *(*class_from_name)(void *, const char *, const char *) = dlsym(RTLD_DEFAULT, "mono_class_from_name");
@@ -162,11 +171,12 @@ static void *read_loop(void *arg)
     if (root_domain) {
         void *domain = root_domain();
         thread = attach(domain);
+        set_manage(thread, dont_wait);
         void *image = get_image(assembly_open(domain, "System.Windows.Forms"));
         post_message = get_method(class_from_name(image, "System.Windows.Forms", "XplatUI"), "PostMessage", 4);
         cookie = enter_safe(&stackdata);
     }
-    while (!quit) {
+    while (!quit && !(thread && shutting_down())) {
         struct pollfd pfd = { fd, POLLIN, 0 };
         if (poll(&pfd, 1, 100) > 0) {
             ssize_t n = read(fd, buf + used, sizeof buf - used);
