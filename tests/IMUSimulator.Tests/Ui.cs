@@ -15,7 +15,7 @@ namespace IMUsimulator.Tests
     /// <summary>Drives the program's windows as a user would: menus by key, the message loop, modal boxes.</summary>
     static class Ui
     {
-        /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
+        /// <summary>Runs the message loop until the condition holds or the time is up, checking both between messages.</summary>
         public static bool Until(Func<bool> done, int ms = 5000)
         {
             Stopwatch sw = Stopwatch.StartNew();
@@ -25,10 +25,46 @@ namespace IMUsimulator.Tests
                 {
                     return false;
                 }
-                Application.DoEvents();
-                Thread.Sleep(5);
+                if (!DoEvent())
+                {
+                    Thread.Sleep(5);
+                }
             }
             return true;
+        }
+
+        // Mono's DoEvents returns only once the queue is empty, which a running monitor, posting its
+        // next draw as soon as one ends, may never let it be. These are the calls it makes per message.
+        static readonly Type XplatUI = typeof(Application).Assembly.GetType("System.Windows.Forms.XplatUI");
+        static readonly FieldInfo InDoEvents = typeof(Application).Assembly.GetType("System.Windows.Forms.XplatUIX11")
+            .GetField("in_doevents", BindingFlags.NonPublic | BindingFlags.Static);
+
+        /// <summary>Dispatches one waiting message, firing due timers as DoEvents does; false when none waits.</summary>
+        static bool DoEvent()
+        {
+            const uint PM_REMOVE = 1;
+            object[] peek = { Call("StartLoop", Thread.CurrentThread), Activator.CreateInstance(XplatUI.Assembly.GetType("System.Windows.Forms.MSG")), IntPtr.Zero, 0, 0, PM_REMOVE };
+            InDoEvents.SetValue(null, true);
+            try
+            {
+                if (!(bool)Call("PeekMessage", peek))
+                {
+                    return false;
+                }
+                object[] msg = { peek[1] };
+                Call("TranslateMessage", msg);
+                Call("DispatchMessage", msg);
+                return true;
+            }
+            finally
+            {
+                InDoEvents.SetValue(null, false);
+            }
+        }
+
+        static object Call(string name, params object[] args)
+        {
+            return XplatUI.GetMethod(name, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
         }
 
         public static T Field<T>(object o, string name)
